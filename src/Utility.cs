@@ -2,7 +2,7 @@ using System;
 
 namespace DRADEREX.Common
 {
-    public static class Utility
+    public static class Utilities
     {
         /// <summary>
         /// Does nothing when there are no subscribers; otherwise passes an empty EventArgs.
