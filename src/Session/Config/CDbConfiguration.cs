@@ -25,13 +25,13 @@ namespace DRADEREX.Common.Session.Config
         /// </summary>
         public bool 장부분류_기초데이터등록여부
         {
-            get { return GetValue<bool>("장부분류_기초데이터등록여부", false); }
+            get { return GetValue("장부분류_기초데이터등록여부", false); }
             set { SetValue("장부분류_기초데이터등록여부", value); }
         }
 
         public bool 거래처_기초데이터등록여부
         {
-            get { return GetValue<bool>("거래처_기초데이터등록여부", false); }
+            get { return GetValue("거래처_기초데이터등록여부", false); }
             set { SetValue("거래처_기초데이터등록여부", value); }
         }
 
@@ -42,7 +42,7 @@ namespace DRADEREX.Common.Session.Config
         /// </summary>
         public string 대량이체일반_승인자개별금액표시여부
         {
-            get { return GetValue<string>("대량이체일반_승인자개별금액표시여부", "Y"); }
+            get { return GetValue("대량이체일반_승인자개별금액표시여부", "Y"); }
             set { SetValue("대량이체일반_승인자개별금액표시여부", value); }
         }
 
@@ -52,7 +52,7 @@ namespace DRADEREX.Common.Session.Config
         /// </summary>
         public string 대량이체급여_승인자개별금액표시여부
         {
-            get { return GetValue<string>("대량이체급여_승인자개별금액표시여부", "Y"); }
+            get { return GetValue("대량이체급여_승인자개별금액표시여부", "Y"); }
             set { SetValue("대량이체급여_승인자개별금액표시여부", value); }
         }
 

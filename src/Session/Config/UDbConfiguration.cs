@@ -25,7 +25,7 @@ namespace DRADEREX.Common.Session.Config
             // The key string in the getter and the setter must match exactly. Renaming the key
             // orphans values already stored under the old one, and users then see the default
             // again. The default here is true, so screen lock is on until a user turns it off.
-            get { return GetValue<bool>("시스템_화면잠금사용여부", true); }
+            get { return GetValue("시스템_화면잠금사용여부", true); }
             set { SetValue("시스템_화면잠금사용여부", value); }
         }
 
@@ -35,7 +35,7 @@ namespace DRADEREX.Common.Session.Config
         /// </summary>
         public int 시스템_화면잠금대기시간
         {
-            get { return GetValue<int>("시스템_화면잠금대기시간", 300); }
+            get { return GetValue("시스템_화면잠금대기시간", 300); }
             set { SetValue("시스템_화면잠금대기시간", value); }
         }
 
@@ -45,7 +45,7 @@ namespace DRADEREX.Common.Session.Config
         /// </summary>
         public string 시스템_초기화면코드
         {
-            get { return GetValue<string>("시스템_초기화면코드", DRADEREXCode.화면.코드.계좌통합조회); }
+            get { return GetValue("시스템_초기화면코드", DRADEREXCode.화면.코드.계좌통합조회); }
             set { SetValue("시스템_초기화면코드", value); }
         }
 
@@ -55,7 +55,7 @@ namespace DRADEREX.Common.Session.Config
         /// </summary>
         public bool 사용자메뉴_기초데이터등록여부
         {
-            get { return GetValue<bool>("사용자메뉴_기초데이터등록여부", false); }
+            get { return GetValue("사용자메뉴_기초데이터등록여부", false); }
             set { SetValue("사용자메뉴_기초데이터등록여부", value); }
         }
         //------------- 시스템 공통 정보 END
@@ -66,14 +66,14 @@ namespace DRADEREX.Common.Session.Config
         {
             // Sort orders in this class are stored as one-letter strings with default "D". Readers
             // compare strings, so the letter's case must stay the same.
-            get { return GetValue<string>("은행전계좌거래내역_정렬구분", "D"); }
+            get { return GetValue("은행전계좌거래내역_정렬구분", "D"); }
             set { SetValue("은행전계좌거래내역_정렬구분", value); }
         }
 
         public string 은행자금현황_보기구분
         {
             // View kinds are stored as digit strings, not ints. The default is "2".
-            get { return GetValue<string>("은행자금현황_보기구분", "2"); }
+            get { return GetValue("은행자금현황_보기구분", "2"); }
             set { SetValue("은행자금현황_보기구분", value); }
         }
 
@@ -81,7 +81,7 @@ namespace DRADEREX.Common.Session.Config
         {
             // The memo default is the two-character string "00". Keep the leading zero, because it
             // is text and not a number.
-            get { return GetValue<string>("은행집금_모계좌메모", "00"); }
+            get { return GetValue("은행집금_모계좌메모", "00"); }
             set { SetValue("은행집금_모계좌메모", value); }
         }
 
@@ -89,7 +89,7 @@ namespace DRADEREX.Common.Session.Config
         {
             // The truncation unit is stored as a string with default "0". UPcConfiguration has a
             // separate per-workstation counterpart, 공통_전액집금_절사단위.
-            get { return GetValue<string>("은행집금_전액집금절사단위", "0"); }
+            get { return GetValue("은행집금_전액집금절사단위", "0"); }
             set { SetValue("은행집금_전액집금절사단위", value); }
         }
 
@@ -102,19 +102,19 @@ namespace DRADEREX.Common.Session.Config
             // The bool card options here are per user. UPcConfiguration keeps per-workstation
             // versions of similar names as "Y"/"N" strings, so the two sets are stored and read
             // independently.
-            get { return GetValue<bool>("카드승인내역_과세유형포함여부", false); }
+            get { return GetValue("카드승인내역_과세유형포함여부", false); }
             set { SetValue("카드승인내역_과세유형포함여부", value); }
         }
 
         public bool 카드승인내역_신한매입건부가세포함여부
         {
-            get { return GetValue<bool>("카드승인내역_신한매입건부가세포함여부", false); }
+            get { return GetValue("카드승인내역_신한매입건부가세포함여부", false); }
             set { SetValue("카드승인내역_신한매입건부가세포함여부", value); }
         }
 
         public bool 카드승인내역_승인시간표시여부
         {
-            get { return GetValue<bool>("카드승인내역_승인시간표시여부", false); }
+            get { return GetValue("카드승인내역_승인시간표시여부", false); }
             set { SetValue("카드승인내역_승인시간표시여부", value); }
         }
 
@@ -124,31 +124,31 @@ namespace DRADEREX.Common.Session.Config
         /// </summary>
         public string 카드승인내역_정렬구분
         {
-            get { return GetValue<string>("카드승인내역_정렬구분", "D"); }
+            get { return GetValue("카드승인내역_정렬구분", "D"); }
             set { SetValue("카드승인내역_정렬구분", value); }
         }
 
         public bool 카드승인내역_체크매출구분표시여부
         {
-            get { return GetValue<bool>("카드승인내역_체크매출구분표시여부", false); }
+            get { return GetValue("카드승인내역_체크매출구분표시여부", false); }
             set { SetValue("카드승인내역_체크매출구분표시여부", value); }
         }
 
         public string 카드이용내역_정렬구분
         {
-            get { return GetValue<string>("카드이용내역_정렬구분", "D"); }
+            get { return GetValue("카드이용내역_정렬구분", "D"); }
             set { SetValue("카드이용내역_정렬구분", value); }
         }
 
         public bool 카드이용내역_거래시간표시여부
         {
-            get { return GetValue<bool>("카드이용내역_거래시간표시여부", false); }
+            get { return GetValue("카드이용내역_거래시간표시여부", false); }
             set { SetValue("카드이용내역_거래시간표시여부", value); }
         }
 
         public string 카드보유현황_보기구분
         {
-            get { return GetValue<string>("카드보유현황_보기구분", "0"); }
+            get { return GetValue("카드보유현황_보기구분", "0"); }
             set { SetValue("카드보유현황_보기구분", value); }
         }
 
@@ -160,39 +160,39 @@ namespace DRADEREX.Common.Session.Config
             // Auto-registration defaults differ by source. Corporate card, cash receipt and
             // hand-written documents default to false, while e-tax-invoice sources default to
             // true.
-            get { return GetValue<bool>("법인카드_신규거래처자동등록여부", false); }
+            get { return GetValue("법인카드_신규거래처자동등록여부", false); }
             set { SetValue("법인카드_신규거래처자동등록여부", value); }
         }
 
         public bool 전자세금계산서_신규거래처자동등록여부
         {
             // Auto-registration of new partners from e-tax invoices defaults to true.
-            get { return GetValue<bool>("전자세금계산서_신규거래처자동등록여부", true); }
+            get { return GetValue("전자세금계산서_신규거래처자동등록여부", true); }
             set { SetValue("전자세금계산서_신규거래처자동등록여부", value); }
         }
 
         public bool 전자세금계산서_매출내역공급자표시여부
         {
-            get { return GetValue<bool>("전자세금계산서_매출내역공급자표시여부", true); }
+            get { return GetValue("전자세금계산서_매출내역공급자표시여부", true); }
             set { SetValue("전자세금계산서_매출내역공급자표시여부", value); }
         }
 
         public bool 전자세금계산서_매입내역공급받는자표시여부
         {
-            get { return GetValue<bool>("전자세금계산서_매입내역공급받는자표시여부", true); }
+            get { return GetValue("전자세금계산서_매입내역공급받는자표시여부", true); }
             set { SetValue("전자세금계산서_매입내역공급받는자표시여부", value); }
         }
 
         public bool 전자세금계산서_작성문서_신규거래처자동등록여부
         {
-            get { return GetValue<bool>("전자세금계산서_작성문서_신규거래처자동등록여부", true); }
+            get { return GetValue("전자세금계산서_작성문서_신규거래처자동등록여부", true); }
             set { SetValue("전자세금계산서_작성문서_신규거래처자동등록여부", value); }
         }
 
         public string 장부_세액자동계산사용구분
         {
             // The usage kind is stored as a string code with default "2".
-            get { return GetValue<string>("장부_세액자동계산사용구분", "2"); }
+            get { return GetValue("장부_세액자동계산사용구분", "2"); }
             set { SetValue("장부_세액자동계산사용구분", value); }
         }
 
@@ -201,37 +201,37 @@ namespace DRADEREX.Common.Session.Config
             // The rate is a percentage stored as a double, not a fraction. With the default 10.0,
             // an amount of 100,000 gives 10,000 tax if the rate is applied as amount × rate / 100.
             // No range check is made here.
-            get { return GetValue<double>("장부_세액자동계산과세율", 10.0); }
+            get { return GetValue("장부_세액자동계산과세율", 10.0); }
             set { SetValue("장부_세액자동계산과세율", value); }
         }
 
         public bool 장부_기간별영업집계외상항목표시여부
         {
-            get { return GetValue<bool>("장부_기간별영업집계외상항목표시여부", true); }
+            get { return GetValue("장부_기간별영업집계외상항목표시여부", true); }
             set { SetValue("장부_기간별영업집계외상항목표시여부", value); }
         }
 
         public bool 장부_거래처별영업집계외상매출항목표시여부
         {
-            get { return GetValue<bool>("장부_거래처별영업집계외상매출항목표시여부", true); }
+            get { return GetValue("장부_거래처별영업집계외상매출항목표시여부", true); }
             set { SetValue("장부_거래처별영업집계외상매출항목표시여부", value); }
         }
 
         public bool 장부_거래처별영업집계외상매입항목표시여부
         {
-            get { return GetValue<bool>("장부_거래처별영업집계외상매입항목표시여부", true); }
+            get { return GetValue("장부_거래처별영업집계외상매입항목표시여부", true); }
             set { SetValue("장부_거래처별영업집계외상매입항목표시여부", value); }
         }
 
         public bool 장부_분류별영업집계외상매출항목표시여부
         {
-            get { return GetValue<bool>("장부_분류별영업집계외상매출항목표시여부", true); }
+            get { return GetValue("장부_분류별영업집계외상매출항목표시여부", true); }
             set { SetValue("장부_분류별영업집계외상매출항목표시여부", value); }
         }
 
         public bool 장부_분류별영업집계외상매입항목표시여부
         {
-            get { return GetValue<bool>("장부_분류별영업집계외상매입항목표시여부", true); }
+            get { return GetValue("장부_분류별영업집계외상매입항목표시여부", true); }
             set { SetValue("장부_분류별영업집계외상매입항목표시여부", value); }
         }
 
@@ -241,50 +241,50 @@ namespace DRADEREX.Common.Session.Config
         /// </summary>
         public bool 장부_건별매출등록증빙문서작성여부
         {
-            get { return GetValue<bool>("장부_건별매출등록증빙문서작성여부", true); }
+            get { return GetValue("장부_건별매출등록증빙문서작성여부", true); }
             set { SetValue("장부_건별매출등록증빙문서작성여부", value); }
         }
 
         public bool 장부_건별매출등록입금내역작성여부
         {
-            get { return GetValue<bool>("장부_건별매출등록입금내역작성여부", true); }
+            get { return GetValue("장부_건별매출등록입금내역작성여부", true); }
             set { SetValue("장부_건별매출등록입금내역작성여부", value); }
         }
 
         public bool 장부_건별매입등록출금내역작성여부
         {
-            get { return GetValue<bool>("장부_건별매입등록출금내역작성여부", true); }
+            get { return GetValue("장부_건별매입등록출금내역작성여부", true); }
             set { SetValue("장부_건별매입등록출금내역작성여부", value); }
         }
 
         public bool 장부_건별입금등록매출내역작성여부
         {
-            get { return GetValue<bool>("장부_건별입금등록매출내역작성여부", true); }
+            get { return GetValue("장부_건별입금등록매출내역작성여부", true); }
             set { SetValue("장부_건별입금등록매출내역작성여부", value); }
         }
 
         public bool 장부_건별출금등록매입내역작성여부
         {
-            get { return GetValue<bool>("장부_건별출금등록매입내역작성여부", true); }
+            get { return GetValue("장부_건별출금등록매입내역작성여부", true); }
             set { SetValue("장부_건별출금등록매입내역작성여부", value); }
         }
 
         public bool 장부_매출매입내역계좌카드번호표시여부
         {
             // Showing account and card numbers in the sales and purchase lists defaults to false.
-            get { return GetValue<bool>("장부_매출매입내역계좌카드번호표시여부", false); }
+            get { return GetValue("장부_매출매입내역계좌카드번호표시여부", false); }
             set { SetValue("장부_매출매입내역계좌카드번호표시여부", value); }
         }
 
         public bool 현금영수증_신규거래처자동등록여부
         {
-            get { return GetValue<bool>("현금영수증_신규거래처자동등록여부", false); }
+            get { return GetValue("현금영수증_신규거래처자동등록여부", false); }
             set { SetValue("현금영수증_신규거래처자동등록여부", value); }
         }
 
         public bool 수기작성문서_신규거래처자동등록여부
         {
-            get { return GetValue<bool>("수기작성문서_신규거래처자동등록여부", false); }
+            get { return GetValue("수기작성문서_신규거래처자동등록여부", false); }
             set { SetValue("수기작성문서_신규거래처자동등록여부", value); }
         }
         //------------- 장부 정보 END

@@ -27,7 +27,7 @@ namespace DRADEREX.Common.Session.Config
         {
             // The state is stored as the int value of DockVisibility. When nothing is stored, the
             // panel is shown (Visible).
-            return GetValue<int>("화면설명패널상태_" + ScreenCode, (int)DockVisibility.Visible);
+            return GetValue("화면설명패널상태_" + ScreenCode, (int)DockVisibility.Visible);
         }
 
         public void 화면설명패널상태저장(string ScreenCode, DockVisibility visibility)
@@ -72,25 +72,25 @@ namespace DRADEREX.Common.Session.Config
 
         public bool 공통_법인카드사용한도_조회결과자동표시
         {
-            get { return GetValue<bool>("공통_법인카드사용한도_조회결과자동표시", true); }
+            get { return GetValue("공통_법인카드사용한도_조회결과자동표시", true); }
             set { SetValue("공통_법인카드사용한도_조회결과자동표시", value); }
         }
 
         public bool 공통_법인카드승인내역_조회결과자동표시
         {
-            get { return GetValue<bool>("공통_법인카드승인내역_조회결과자동표시", true); }
+            get { return GetValue("공통_법인카드승인내역_조회결과자동표시", true); }
             set { SetValue("공통_법인카드승인내역_조회결과자동표시", value); }
         }
 
         public bool 공통_법인카드이용내역_조회결과자동표시
         {
-            get { return GetValue<bool>("공통_법인카드이용내역_조회결과자동표시", true); }
+            get { return GetValue("공통_법인카드이용내역_조회결과자동표시", true); }
             set { SetValue("공통_법인카드이용내역_조회결과자동표시", value); }
         }
 
         public bool 공통_법인카드청구내역_조회결과자동표시
         {
-            get { return GetValue<bool>("공통_법인카드청구내역_조회결과자동표시", true); }
+            get { return GetValue("공통_법인카드청구내역_조회결과자동표시", true); }
             set { SetValue("공통_법인카드청구내역_조회결과자동표시", value); }
         }
 
@@ -129,7 +129,7 @@ namespace DRADEREX.Common.Session.Config
         {
             // This key is in English, unlike the others, and must stay byte-identical to keep
             // existing stored values.
-            get { return GetValue<bool>("ShowCertExpiration", true); }
+            get { return GetValue("ShowCertExpiration", true); }
             set { SetValue("ShowCertExpiration", value); }
         }
 
@@ -138,7 +138,7 @@ namespace DRADEREX.Common.Session.Config
         {
             // The view format code is a four-character string with default "0000". It is text, so
             // its leading zeros are kept.
-            get { return GetValue<string>("맞춤_예금거래내역_보기형식코드", "0000"); }
+            get { return GetValue("맞춤_예금거래내역_보기형식코드", "0000"); }
             set { SetValue("맞춤_예금거래내역_보기형식코드", value); }
         }
 
@@ -148,13 +148,13 @@ namespace DRADEREX.Common.Session.Config
         {
             // This default is a Korean text code ("일반"), so it is compared as text and must match
             // the values the screens write.
-            get { return GetValue<string>("공통_계좌통합조회_보기형식코드", "일반"); }
+            get { return GetValue("공통_계좌통합조회_보기형식코드", "일반"); }
             set { SetValue("공통_계좌통합조회_보기형식코드", value); }
         }
 
         public string 공통_카드보유현황조회_보기형식코드
         {
-            get { return GetValue<string>("공통_카드보유현황조회_보기형식코드", "일반"); }
+            get { return GetValue("공통_카드보유현황조회_보기형식코드", "일반"); }
             set { SetValue("공통_카드보유현황조회_보기형식코드", value); }
         }
 
@@ -351,25 +351,25 @@ namespace DRADEREX.Common.Session.Config
         /// </summary>
         public bool 고급설정_계좌통합조회_조회결과자동표시
         {
-            get { return GetValue<bool>("고급설정_계좌통합조회_조회결과자동표시", false); }
+            get { return GetValue("고급설정_계좌통합조회_조회결과자동표시", false); }
             set { SetValue("고급설정_계좌통합조회_조회결과자동표시", value); }
         }
 
         public bool 고급설정_본지사계좌조회_계좌별거래내역조회_조회결과자동표시
         {
-            get { return GetValue<bool>("고급설정_본지사계좌조회_계좌별거래내역조회_조회결과자동표시", false); }
+            get { return GetValue("고급설정_본지사계좌조회_계좌별거래내역조회_조회결과자동표시", false); }
             set { SetValue("고급설정_본지사계좌조회_계좌별거래내역조회_조회결과자동표시", value); }
         }
 
         public bool 고급설정_예금_조회_예금거래내역조회_조회결과자동표시
         {
-            get { return GetValue<bool>("고급설정_예금_조회_예금거래내역조회_조회결과자동표시", false); }
+            get { return GetValue("고급설정_예금_조회_예금거래내역조회_조회결과자동표시", false); }
             set { SetValue("고급설정_예금_조회_예금거래내역조회_조회결과자동표시", value); }
         }
 
         public bool 고급설정_일자별잔액조회_조회결과자동표시
         {
-            get { return GetValue<bool>("고급설정_일자별잔액조회_조회결과자동표시", true); }
+            get { return GetValue("고급설정_일자별잔액조회_조회결과자동표시", true); }
             set { SetValue("고급설정_일자별잔액조회_조회결과자동표시", value); }
         }
 
@@ -389,7 +389,7 @@ namespace DRADEREX.Common.Session.Config
         {
             // The stored key is "공통_일자별잔액조회결과자동표시", which does not match the property name. Lookup
             // follows the literal, so it must not be renamed to match.
-            get { return GetValue<bool>("공통_일자별잔액조회결과자동표시", true); }
+            get { return GetValue("공통_일자별잔액조회결과자동표시", true); }
             set { SetValue("공통_일자별잔액조회결과자동표시", value); }
         }
     }
