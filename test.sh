@@ -3,6 +3,7 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build DRADEREX.sln -nologo -v q
+./db/start.sh
 out=tests/DRADEREX.Tests/bin/Debug
 export MONO_IOMAP=all
 set +e
