@@ -278,7 +278,18 @@ namespace DevExpress.XtraBars.Docking
         public ImageCollection Images
         {
             get { return images; }
-            set { images = value; foreach (DockPanel panel in RootPanels) panel.RefreshCaption(); }
+            set
+            {
+                if (images != null) images.Changed -= ImagesChanged;
+                images = value;
+                if (images != null) images.Changed += ImagesChanged;
+                ImagesChanged(this, EventArgs.Empty);
+            }
+        }
+
+        private void ImagesChanged(object sender, EventArgs e)
+        {
+            foreach (DockPanel panel in RootPanels) panel.RefreshCaption();
         }
 
         /// <summary>Takes every panel off the form and forgets it.</summary>

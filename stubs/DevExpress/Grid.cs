@@ -78,15 +78,28 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        /// <summary>The rows of the data source, or null when there is none.</summary>
+        /// <summary>The rows of the data source (a DataSet gives its DataMember table, else its first), or null.</summary>
         internal IList GetList()
         {
-            return dataSource == null ? null : ListBindingHelper.GetList(dataSource, dataMember) as IList;
+            object source = dataSource;
+            var set = source as DataSet;
+            if (set != null)
+                source = dataMember.Length > 0 ? set.Tables[dataMember] : set.Tables.Count > 0 ? set.Tables[0] : null;
+            var listSource = source as IListSource;
+            if (listSource != null) source = listSource.GetList();
+            return source as IList;
         }
 
+        /// <summary>The fields of the rows: a typed list's own, else the item type's properties.</summary>
         internal PropertyDescriptorCollection GetItemProperties()
         {
-            return dataSource == null ? new PropertyDescriptorCollection(null) : ListBindingHelper.GetListItemProperties(dataSource, dataMember, null);
+            IList list = GetList();
+            var typed = list as ITypedList;
+            if (typed != null) return typed.GetItemProperties(null);
+            if (list == null) return new PropertyDescriptorCollection(null);
+            if (list.Count > 0 && list[0] != null) return TypeDescriptor.GetProperties(list[0]);
+            var indexer = list.GetType().GetProperty("Item", new[] { typeof(int) });
+            return indexer == null || indexer.PropertyType == typeof(object) ? new PropertyDescriptorCollection(null) : TypeDescriptor.GetProperties(indexer.PropertyType);
         }
 
         /// <summary>Rebuilds the displayed columns from the main view's visible columns.</summary>

@@ -74,9 +74,14 @@ namespace DevExpress.Utils
         internal IList<Image> Images { get { return images; } }
     }
 
-    /// <summary>A list of images, addressed by index or key, shared by bars and dock panels.</summary>
+    /// <summary>
+    /// A list of images, addressed by index or key, shared by bars and dock panels. Changed is
+    /// raised when the images are replaced (once, at EndInit, while a designer initialises it).
+    /// </summary>
     public class ImageCollection : Component, ISupportInitialize
     {
+        private bool initializing, changedWhileInitializing;
+
         public ImageCollection()
         {
             Images = new ImageCollectionImages();
@@ -86,6 +91,8 @@ namespace DevExpress.Utils
         {
             if (container != null) container.Add(this);
         }
+
+        public event EventHandler Changed;
 
         public ImageCollectionImages Images { get; private set; }
 
@@ -98,11 +105,26 @@ namespace DevExpress.Utils
                 Images.Clear();
                 if (value != null)
                     foreach (Image image in value.Images) Images.Add(image);
+                OnChanged();
             }
         }
 
-        void ISupportInitialize.BeginInit() { }
-        void ISupportInitialize.EndInit() { }
+        void ISupportInitialize.BeginInit()
+        {
+            initializing = true;
+        }
+
+        void ISupportInitialize.EndInit()
+        {
+            initializing = false;
+            if (changedWhileInitializing) OnChanged();
+        }
+
+        private void OnChanged()
+        {
+            changedWhileInitializing = initializing;
+            if (!initializing && Changed != null) Changed(this, EventArgs.Empty);
+        }
     }
 
     public class ImageCollectionImages : IEnumerable<Image>

@@ -355,6 +355,8 @@ namespace DevExpress.XtraBars
 
         public BarAndDockingControllerBarProperties PropertiesBar { get; private set; }
 
+        // A designer initialises the controller like its other components; its settings are
+        // read when used, so nothing waits for EndInit.
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
     }
