@@ -8,8 +8,8 @@ namespace FAF.Service.SignalR
     /// </summary>
     public class SignalClient
     {
-        /// <summary>The agent's hub.</summary>
-        public const string HubName = "SignalHub";
+        // The agent's hub.
+        private const string HubName = "SignalHub";
 
         private readonly HubConnection _connection;
 
