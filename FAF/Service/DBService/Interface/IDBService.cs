@@ -14,9 +14,11 @@ namespace FAF.Service.DBService.Interface
         string LastErrorMessage { get; }
 
         /// <summary>
-        /// Runs the named query and returns its result tables; negative on failure.
+        /// Runs the named query and returns its result tables; negative on failure. inTransaction
+        /// runs its statements in one transaction; tableName names the result tables (empty: the
+        /// query name).
         /// </summary>
-        int ExecuteAUX(string name, GeneralDictionary param, out DataSet ds, bool withResult = true, string tableName = "");
+        int ExecuteAUX(string name, GeneralDictionary param, out DataSet ds, bool inTransaction = true, string tableName = "");
 
         /// <summary>
         /// Runs the named query into the given DataSet; negative on failure.
