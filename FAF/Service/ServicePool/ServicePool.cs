@@ -139,6 +139,7 @@ namespace FAF.Service.ServicePool
                     req.Method = "POST";
                     req.ContentType = "text/xml; charset=utf-8";
                     req.Timeout = req.ReadWriteTimeout = ResponseTimeout * 1000;
+                    req.ServicePoint.Expect100Continue = false;
                     req.ContentLength = body.Length;
                     using (Stream s = req.GetRequestStream()) s.Write(body, 0, body.Length);
                     using (HttpWebResponse resp = (HttpWebResponse)req.GetResponse())
