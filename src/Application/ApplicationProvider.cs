@@ -14,7 +14,6 @@ using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Localization;
 using DevExpress.XtraEditors.Popup;
-using DevExpress.XtraEditors.Drawing;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraPivotGrid.Localization;
 using DevExpress.XtraNavBar;

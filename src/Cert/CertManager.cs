@@ -9,7 +9,6 @@ using System.IO;
 using System.Diagnostics;
 using DRADEREX.Common.Utility;
 using DRADEREX.Common.Application;
-using FAF.Crypto.Utility;
 
 namespace DRADEREX.Common.Cert
 {

@@ -9,7 +9,6 @@ using System.Xml;
 using DRADEREX.Common.Application;
 using DRADEREX.Common.Interface;
 using DRADEREX.Controls.Message;
-using DRADEREX.Common.Message;
 using FAF.Common.Data;
 using FAF.Common.Profile;
 using FAF.Common.Systems;

@@ -3,7 +3,6 @@ using DRADEREX.Controls.Buttons;
 using DRADEREX.Controls.Panels;
 using FAF.Common.Data;
 using FAF.Screen.Base;
-using FAF.Service.Data;
 
 namespace DRADEREX.Common.Interface
 {

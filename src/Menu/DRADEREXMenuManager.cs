@@ -14,13 +14,11 @@ using FAF.BLService.Base;
 using FAF.BLService.Interface;
 using FAF.Screen.Base;
 using FAF.Screen.Management;
-using FAF.Controls.Grid;
 
 using DRADEREX.Common.Code;
 using DRADEREX.Common.Utility;
 using DRADEREX.Common.Database;
 using DRADEREX.Common.Screen;
-using DRADEREX.Common.Grid;
 using DRADEREX.Common.Session;
 using DRADEREX.Common.Log;
 

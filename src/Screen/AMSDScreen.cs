@@ -21,7 +21,6 @@ using DRADEREX.Common.Application;
 using DRADEREX.Common.Session;
 using DRADEREX.Common.Interface;
 using DRADEREX.Common.Code;
-using DRADEREX.Common.Console;
 using DRADEREX.Common.Utility;
 using DRADEREX.Common.Log;
 

@@ -10,14 +10,12 @@ using FAF.Screen.Base;
 using FAF.Screen.Base.Types;
 using DRADEREX.Controls.Panels;
 using FAF.Screen.Base.Interface;
-using FAF.Screen.Base.IPCInterface;
 using DRADEREX.Common.Session;
 using DRADEREX.Common.Authority;
 using DRADEREX.Common.Utility;
 using DRADEREX.Common.Interface;
 using DRADEREX.Common.MultiResources;
 using DRADEREX.Common.Crypto;
-using DRADEREX.Common.Billing;
 using DRADEREX.Controls.DateBoxs;
 
 namespace DRADEREX.Common.Screen

@@ -13,7 +13,6 @@ using FAF.Controls.Print;
 using DRADEREX.Common.Application;
 using DRADEREX.Common.Authority;
 using DRADEREX.Common.Session;
-using DevExpress.PivotGrid;
 using DRADEREX.Common.Utility;
 using System.IO;
 using DevExpress.XtraGrid.Views.Grid;

@@ -10,8 +10,6 @@ using FAF.Common;
 using FAF.Common.Data;
 using FAF.Common.Localization;
 using FAF.Common.Utility;
-using FAF.Database.DBAccess;
-using FAF.Controls.Drawing;
 using FAF.Screen.Base;
 using DRADEREX.Common.Code;
 using DRADEREX.Common.Application;

@@ -15,7 +15,6 @@ using DRADEREX.Common.Session;
 using DRADEREX.Common.Code;
 using DRADEREX.Common.Authority;
 using DRADEREX.Common.Application;
-using DRADEREX.Common.ControlHelper;
 using System.Drawing.Drawing2D;
 using FAF.Controls.Print;
 using FAF.Common.Utility;

@@ -1,9 +1,6 @@
 using System.Data;
 
 using FAF;
-using FAF.File;
-using DRADEREX.Common.Data;
-using FAF.Service.InterFace;
 using DRADEREX.Common.Interface;
 using FAF.Common.Data;
 

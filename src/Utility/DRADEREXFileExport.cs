@@ -3,15 +3,11 @@ using System;
 using System.Windows.Forms;
 
 using FAF.Common;
-using FAF.Common.Extension;
 using FAF.Common.Utility;
 
-using FAF.Controls.Message;
-using FAF.Controls.Progress;
 
 using DevExpress.XtraGrid;
 using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Export.Pdf;
 
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Text;
 using System.Windows.Forms;
-using DRADEREX.Common.Properties;
-using FAF.Common.Extension;
 
 namespace DRADEREX.Common.Utility
 {

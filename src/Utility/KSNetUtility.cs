@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using DRADEREX.Controls.Labels;
 using FAF.Common.Data;
 using FAF.BLService.Interface;
-using DevExpress.XtraEditors.Repository;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using System.Text.RegularExpressions;

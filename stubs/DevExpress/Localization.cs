@@ -30,11 +30,6 @@ namespace DevExpress.XtraPivotGrid.Localization
     }
 }
 
-namespace DevExpress.PivotGrid
-{
-    // Imported by the screens; the stand-in has no pivot grid types of its own.
-    internal static class NamespaceMarker { }
-}
 
 namespace DevExpress.XtraNavBar
 {

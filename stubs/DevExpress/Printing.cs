@@ -136,9 +136,3 @@ namespace DevExpress.XtraPrinting
         }
     }
 }
-
-namespace DevExpress.XtraPrinting.Export.Pdf
-{
-    // Imported by the export utility; the stand-in exports no PDF.
-    internal static class NamespaceMarker { }
-}

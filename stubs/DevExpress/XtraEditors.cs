@@ -238,17 +238,7 @@ namespace DevExpress.XtraEditors.Popup
     }
 }
 
-namespace DevExpress.XtraEditors.Drawing
-{
-    // Imported by the application's start-up code; the stand-in has no drawing types of its own.
-    internal static class NamespaceMarker { }
-}
 
-namespace DevExpress.XtraEditors.Repository
-{
-    // Imported by the application's utilities; the stand-in has no repository items.
-    internal static class NamespaceMarker { }
-}
 
 namespace DevExpress.XtraLayout
 {

@@ -1,8 +1,0 @@
-namespace FAF.Common.Extension
-{
-    // Keeps the namespace that the product's files import; the framework has no members here
-    // that they call.
-    internal static class ExtensionNamespace
-    {
-    }
-}

@@ -1,8 +1,0 @@
-namespace FAF.Crypto.Utility
-{
-    // Keeps the namespace that the product's files import; the framework has no members here
-    // that they call.
-    internal static class CryptoUtilityNamespace
-    {
-    }
-}
