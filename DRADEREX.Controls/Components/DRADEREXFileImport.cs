@@ -71,7 +71,7 @@ namespace DRADEREX.Controls.Components
                         if (map[i] == null) continue;
                         object value = ToColumnValue(rows[r][i], map[i].DataType);
                         if (value == DBNull.Value) continue;
-                        row[map[i]] = value;
+                        row[map[i].ColumnName] = value;
                         empty = false;
                     }
                     if (!empty) table.Rows.Add(row);
