@@ -47,7 +47,7 @@ namespace DRADEREX.Controls.Components
             try
             {
                 List<DataColumn> columns = GetColumns(dtShape, useCols);
-                List<object[]> rows = ReadFile(FileName, columns);
+                List<object[]> rows = ReadFile(FileName);
 
                 // The header row maps file columns to table columns by caption.
                 DataColumn[] map = new DataColumn[0];
@@ -146,10 +146,10 @@ namespace DRADEREX.Controls.Components
         }
 
         /// <summary>The file's rows, each cell a string or, in a workbook, the cell's typed value.</summary>
-        private static List<object[]> ReadFile(string fileName, List<DataColumn> columns)
+        private static List<object[]> ReadFile(string fileName)
         {
             string ext = Path.GetExtension(fileName).ToLowerInvariant();
-            if (ext == ".xls" || ext == ".xlsx") return ReadWorkbook(fileName, columns);
+            if (ext == ".xls" || ext == ".xlsx") return ReadWorkbook(fileName);
             if (ext != ".csv" && ext != ".txt") throw new NotSupportedException("Unsupported file type: " + fileName);
 
             string text = ReadAllText(fileName);
@@ -210,7 +210,7 @@ namespace DRADEREX.Controls.Components
         /// The first sheet's rows. Numeric cells stay numbers (or dates where the cell is date
         /// formatted) for the header pass and the typed columns; the rest are the shown text.
         /// </summary>
-        private static List<object[]> ReadWorkbook(string fileName, List<DataColumn> columns)
+        private static List<object[]> ReadWorkbook(string fileName)
         {
             List<object[]> rows = new List<object[]>();
             IWorkbook book;

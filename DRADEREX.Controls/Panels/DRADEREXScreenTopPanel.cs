@@ -17,7 +17,7 @@ namespace DRADEREX.Controls.Panels
         private readonly FlowLayoutPanel pnlLevel, pnlTitle, pnlButtons;
         private readonly Button btnBookMark, btnMenuInfo, btnScreenPrint;
         private string screenCode = string.Empty;
-        private bool isBookMark;
+        private bool isBookMark, isBookMarkVisible = true;
 
         public event EventHandler AMSbtnMuenuInfoClick;
         public event EventHandler AMSbtnScreenPrintClick;
@@ -88,8 +88,8 @@ namespace DRADEREX.Controls.Panels
 
         public bool DRADEREXIsBookMarkVisible
         {
-            get { return btnBookMark.Visible; }
-            set { btnBookMark.Visible = value; }
+            get { return isBookMarkVisible; }
+            set { btnBookMark.Visible = isBookMarkVisible = value; }
         }
 
         /// <summary>The menu code of the path link last clicked.</summary>
