@@ -8,7 +8,6 @@ using System.Diagnostics;
 using System.Xml;
 using DRADEREX.Common.Application;
 using DRADEREX.Common.Interface;
-using DRADEREX.Controls.Message;
 using FAF.Common.Data;
 using FAF.Common.Profile;
 using FAF.Common.Systems;

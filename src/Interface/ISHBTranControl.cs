@@ -1,5 +1,4 @@
 using System.Data;
-using DRADEREX.Controls.Buttons;
 using DRADEREX.Controls.Panels;
 using FAF.Common.Data;
 using FAF.Screen.Base;

@@ -16,7 +16,6 @@ using DRADEREX.Common.Utility;
 using DRADEREX.Common.Interface;
 using DRADEREX.Common.MultiResources;
 using DRADEREX.Common.Crypto;
-using DRADEREX.Controls.DateBoxs;
 
 namespace DRADEREX.Common.Screen
 {

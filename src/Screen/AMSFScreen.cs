@@ -16,7 +16,6 @@ using DRADEREX.Common.Session;
 using DRADEREX.Common.Utility;
 using System.IO;
 using DevExpress.XtraGrid.Views.Grid;
-using DRADEREX.Controls.Buttons;
 using FAF.Common.Data;
 using DRADEREX.Common.Code;
 using DRADEREX.Controls.Panels;
