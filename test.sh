@@ -3,6 +3,8 @@
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build DRADEREX.sln -nologo -v q
+./stubs/native/build.sh
+export MONO_CONFIG="$PWD/stubs/native/build/mono.config"  # maps the native stand-ins
 ./db/start.sh
 out=tests/DRADEREX.Tests/bin/Debug
 export MONO_IOMAP=all
