@@ -1,9 +1,20 @@
 #!/usr/bin/env bash
-# Builds every project and runs all tests under Mono; prints "N passed, N failed" last.
+# Builds every project, starts the database and the bank-server stand-in, and runs all tests
+# under Mono; prints "N passed, N failed" last.
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build DRADEREX.sln -nologo -v q
 ./db/start.sh
+# The stand-in for the bank-side server (stubs/BankServer), on loopback for the tests.
+mono stubs/BankServer/bin/Debug/BankServer.exe > /tmp/DRADEREX-bankserver.log 2>&1 &
+bank_pid=$!
+trap 'kill "$bank_pid" 2>/dev/null || true' EXIT
+for _ in $(seq 1 100); do
+    curl -sf -o /dev/null http://127.0.0.1:7901/app/sys/cmsBankCode.xml && break
+    kill -0 "$bank_pid" 2>/dev/null || break
+    sleep 0.2
+done
+if ! kill -0 "$bank_pid" 2>/dev/null; then cat /tmp/DRADEREX-bankserver.log; echo "BankServer did not start"; exit 1; fi
 out=tests/DRADEREX.Tests/bin/Debug
 export MONO_IOMAP=all
 set +e
