@@ -928,6 +928,21 @@ namespace DRADEREX.Common.Application
                     "SvcCmsResponseTimeout", value);
             }
         }
+        public static string SvcBankMappingURL
+        {
+            get
+            {
+                return _profile.GetValue(_SectionService,
+                    "SvcBankMappingURL", "http://203.0.113.10/app/sys/cmsBankCode.xml");
+            }
+
+            set
+            {
+                _profile.SetValue(_SectionService,
+                    "SvcBankMappingURL", value);
+            }
+        }
+
         public static int SvcScrapTimeout
         {
             get

@@ -352,7 +352,7 @@ namespace DRADEREX.Common.Code
 
         #region 은행 코드 관리 URL을 읽어서 값을 가져오는 방법의 구현
 
-        private static readonly string BankMappingURL = "http://203.0.113.10/app/sys/cmsBankCode.xml";
+        private static string BankMappingURL { get { return Application.Configuration.SvcBankMappingURL; } }
 
         private static Dictionary<string, BankMapData> BankMapDictionary
         {
