@@ -569,6 +569,24 @@ namespace DRADEREX.Common.Application
             }
         }
 
+        /// <summary>
+        /// 업무 모드: 켜지면 파일 가져오기를 프레임워크 화면이 처리한다.
+        /// </summary>
+        public static bool IAGBizMode
+        {
+            get
+            {
+                return _profile.GetValue(_SectionApplication,
+                    "IAGBizMode", false);
+            }
+
+            set
+            {
+                _profile.SetValue(_SectionApplication,
+                    "IAGBizMode", value);
+            }
+        }
+
         #endregion
 
         #region Component Properties;

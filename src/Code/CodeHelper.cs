@@ -111,7 +111,7 @@ namespace DRADEREX.Common.Code
 
                 // The embedded dictionary wins over the database for the same code id.
                 if (CodeDictionary_IBF.ContainsKey(CodeId)) {
-                    codeTable = CodeDictionary_IBF[CodeId];
+                    codeTable = CodeDictionary_IBF[CodeId].Copy();
                 }
 
                 // 위에서 CD사전에 해당 코드가 없다며 DB에서 읽습니다.

@@ -83,12 +83,12 @@ namespace DRADEREX.Common.Screen
 		{
 			DataSet ds = GetReportDataSet(arTable);
 			if (ds == null) return;
-			ReportPreview(szCode, ds);
+			DRADEREXReportPreview.Show(this, szCode, ds);
 		}
 
 		protected void ReportPreview(DataSet ds)
 		{
-			ReportPreview("0000", ds);
+			DRADEREXReportPreview.Show(this, "0000", ds);
 		}
 		
 		protected void ReportExport(DataTable Table)
@@ -511,7 +511,7 @@ namespace DRADEREX.Common.Screen
 				ScreenOption so = new ScreenOption();
 
 				ScreenResult sr;
-				if (app.MenuManager.RunScreen(화면.코드.거래인증정보, so, out sr) != ScreenLoadInfo.Success) return null;
+				if (app.MenuManager.RunScreen(화면.코드.거래인증정보, so, out sr) != DRADEREX.Common.Menu.DRADEREXMenuManager.RunMenuInfo.Success) return null;
 
 				sb거래인증정보화면 = sr.ScreenBase;
 
@@ -556,7 +556,7 @@ namespace DRADEREX.Common.Screen
 				so.Data["TargetScreenHashCode"] = GetHashCode(); // 자신의 부모 인스턴스 코드 전송
 
 				ScreenResult sr;
-				if (app.MenuManager.RunScreen(DRADEREX.Common.Code.DRADEREXCode.화면.코드.EC컨트롤, so, out sr) !=ScreenLoadInfo.Success) return null;
+				if (app.MenuManager.RunScreen(DRADEREX.Common.Code.DRADEREXCode.화면.코드.EC컨트롤, so, out sr) !=DRADEREX.Common.Menu.DRADEREXMenuManager.RunMenuInfo.Success) return null;
 
 				screen = sr.ScreenBase;
 

@@ -82,12 +82,12 @@ namespace DRADEREX.Common.Screen
         {
             DataSet dataSet = AMSDScreenN.GetReportDataSet(arTable);
             if (dataSet == null) return;
-            this.ReportPreview(szCode, dataSet);
+            DRADEREXReportPreview.Show(this, szCode, dataSet);
         }
 
         protected void ReportPreview(DataSet ds)
         {
-            this.ReportPreview("0000", ds);
+            DRADEREXReportPreview.Show(this, "0000", ds);
         }
 
         #endregion
@@ -515,9 +515,9 @@ namespace DRADEREX.Common.Screen
                 if (App == null) return null;
                 ScreenOption so = new ScreenOption();
                 ScreenResult sr;
-                // A result other than DialogResult.None means the sub-screen was not embedded, so
+                // A result other than RunMenuInfo.Success means the sub-screen was not opened, so
                 // there is no control to host and null is returned.
-                if (App.MenuManager.RunScreen(DRADEREXCode.화면.코드.거래인증정보, so, out sr) != DialogResult.None)
+                if (App.MenuManager.RunScreen(DRADEREXCode.화면.코드.거래인증정보, so, out sr) != DRADEREX.Common.Menu.DRADEREXMenuManager.RunMenuInfo.Success)
                     return null;
                 sb거래인증정보화면 = sr.ScreenBase;
                 ISHBTRVerifyInfo irvi = (sb거래인증정보화면) as ISHBTRVerifyInfo;
@@ -559,7 +559,7 @@ namespace DRADEREX.Common.Screen
                 // The hash code identifies this screen so broadcasts from the EC control can be
                 // matched back to it.
                 so.Data["TargetScreenHashCode"] = this.GetHashCode();
-                if (App.MenuManager.RunScreen(DRADEREXCode.화면.코드.EC컨트롤, so, out sr) != DialogResult.None)
+                if (App.MenuManager.RunScreen(DRADEREXCode.화면.코드.EC컨트롤, so, out sr) != DRADEREX.Common.Menu.DRADEREXMenuManager.RunMenuInfo.Success)
                     return null;
                 sb = sr.ScreenBase;
                 IECControlnfo ECInfo = (sb) as IECControlnfo;

@@ -182,12 +182,12 @@ namespace DRADEREX.Common.Screen
             DataSet ds = GetReportDataSet(arTable);
 
             if (ds == null) return;
-            ReportPreview(szCode, ds);
+            DRADEREXReportPreview.Show(this, szCode, ds);
         }
 
         protected void ReportPreview(DataSet ds)
         {
-            ReportPreview("0000", ds);
+            DRADEREXReportPreview.Show(this, "0000", ds);
         }
 
         protected void ReportExport(DataTable Table)

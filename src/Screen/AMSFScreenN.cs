@@ -285,7 +285,7 @@ namespace DRADEREX.Common.Screen
             if (ds == null)
                 return;
 
-            this.ReportPreview(szCode, ds);
+            DRADEREXReportPreview.Show(this, szCode, ds);
         }
 
         /// <summary>
@@ -294,7 +294,7 @@ namespace DRADEREX.Common.Screen
         /// <param name="ds">DataTable Array로 생성된 DataSet( GetReportDataSet() 메소드로 생성 )</param>
         protected void ReportPreview(DataSet ds)
         {
-            this.ReportPreview("0000", ds);
+            DRADEREXReportPreview.Show(this, "0000", ds);
         }
 
         /// <summary>
@@ -728,7 +728,7 @@ namespace DRADEREX.Common.Screen
             option.Data["메뉴ID"] = szMenuID;
             option.Data["빌드정보"] = szBuildTime;
 
-            if (app.MenuManager.RunScreen(DRADEREXCode.화면.코드.메뉴정보팝업, option, out result) != FAF.Screen.ScreenRunResult.Success)
+            if (app.MenuManager.RunScreen(DRADEREXCode.화면.코드.메뉴정보팝업, option, out result) != DRADEREXMenuManager.RunMenuInfo.Success)
             {
                 return;
             }
@@ -840,11 +840,11 @@ namespace DRADEREX.Common.Screen
 
                 FAF.Screen.Base.ScreenResult result;
 
-                FAF.Screen.ScreenRunResult runResult = app.MenuManager.RunScreen(
+                DRADEREXMenuManager.RunMenuInfo runResult = app.MenuManager.RunScreen(
                         DRADEREXCode.화면.코드.거래인증정보
                         , option, out result);
 
-                if (runResult != FAF.Screen.ScreenRunResult.Success)
+                if (runResult != DRADEREXMenuManager.RunMenuInfo.Success)
                     return null;
 
                
@@ -905,11 +905,11 @@ namespace DRADEREX.Common.Screen
 
                 FAF.Screen.Base.ScreenResult result;
 
-                FAF.Screen.ScreenRunResult runResult = app.MenuManager.RunScreen(
+                DRADEREXMenuManager.RunMenuInfo runResult = app.MenuManager.RunScreen(
                         DRADEREXCode.화면.코드.거래컨트롤
                         , option, out result);
 
-                if (runResult != FAF.Screen.ScreenRunResult.Success)
+                if (runResult != DRADEREXMenuManager.RunMenuInfo.Success)
                     return null;
 
 
@@ -953,11 +953,11 @@ namespace DRADEREX.Common.Screen
 
                 FAF.Screen.Base.ScreenResult result;
 
-                FAF.Screen.ScreenRunResult runResult = app.MenuManager.RunScreen(
+                DRADEREXMenuManager.RunMenuInfo runResult = app.MenuManager.RunScreen(
                         DRADEREXCode.화면.코드.계좌선택콤보박스
                         , option, out result);
 
-                if (runResult != FAF.Screen.ScreenRunResult.Success)
+                if (runResult != DRADEREXMenuManager.RunMenuInfo.Success)
                     return null;
 
 
@@ -1010,11 +1010,11 @@ namespace DRADEREX.Common.Screen
 
                 FAF.Screen.Base.ScreenResult result;
 
-                FAF.Screen.ScreenRunResult runResult = app.MenuManager.RunScreen(
+                DRADEREXMenuManager.RunMenuInfo runResult = app.MenuManager.RunScreen(
                         DRADEREXCode.화면.코드.상품선택콤보박스
                         , option, out result);
 
-                if (runResult != FAF.Screen.ScreenRunResult.Success)
+                if (runResult != DRADEREXMenuManager.RunMenuInfo.Success)
                     return null;
 
 
@@ -1060,11 +1060,11 @@ namespace DRADEREX.Common.Screen
 
                 FAF.Screen.Base.ScreenResult result;
 
-                FAF.Screen.ScreenRunResult runResult = app.MenuManager.RunScreen(
+                DRADEREXMenuManager.RunMenuInfo runResult = app.MenuManager.RunScreen(
                         DRADEREXCode.화면.코드.상품선택콤보박스2
                         , option, out result);
 
-                if (runResult != FAF.Screen.ScreenRunResult.Success)
+                if (runResult != DRADEREXMenuManager.RunMenuInfo.Success)
                     return null;
 
 
@@ -1108,11 +1108,11 @@ namespace DRADEREX.Common.Screen
 
                 FAF.Screen.Base.ScreenResult result;
 
-                FAF.Screen.ScreenRunResult runResult = app.MenuManager.RunScreen(
+                DRADEREXMenuManager.RunMenuInfo runResult = app.MenuManager.RunScreen(
                         DRADEREXCode.화면.코드.EC컨트롤
                         , option, out result);
 
-                if (runResult != FAF.Screen.ScreenRunResult.Success)
+                if (runResult != DRADEREXMenuManager.RunMenuInfo.Success)
                     return null;
 
 

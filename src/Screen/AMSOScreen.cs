@@ -161,7 +161,7 @@ namespace DRADEREX.Common.Screen
                     // stays.
                     SessionUser SessionUser = SessionHelper.ActiveUserSession(this.I_BLS.I_SSM);
                     if (SessionUser != null && SessionUser.PC사용자별환경설정 != null)
-                        FSCR_DockPanel_설명.Visibility = SessionUser.PC사용자별환경설정.화면설명패널상태읽기(this.ScreenCode);
+                        FSCR_DockPanel_설명.Visibility = (DevExpress.XtraBars.Docking.DockVisibility)SessionUser.PC사용자별환경설정.화면설명패널상태읽기(this.ScreenCode);
                 }
             }
         }
@@ -245,12 +245,12 @@ namespace DRADEREX.Common.Screen
         {
             DataSet ds = AMSOScreen.GetReportDataSet(arTable);
             if (ds == null) return;
-            this.ReportPreview(szCode, ds);
+            DRADEREXReportPreview.Show(this, szCode, ds);
         }
 
         protected void ReportPreview(DataSet ds)
         {
-            this.ReportPreview("0000", ds);
+            DRADEREXReportPreview.Show(this, "0000", ds);
         }
 
         protected void ReportExport(DataTable Table)
@@ -661,9 +661,9 @@ namespace DRADEREX.Common.Screen
                 screenoption.Data["TargetScreenHashCode"] = this.GetHashCode();
 
                 ScreenResult result;
-                // Any result other than DialogResult.None means the screen did not open embedded,
+                // Any result other than RunMenuInfo.Success means the screen did not open,
                 // so no child is attached.
-                if (DRADEREXApplication.MenuManager.RunScreen(DRADEREXCode.화면.코드.결재선선택, screenoption, out result) != DialogResult.None) return;
+                if (DRADEREXApplication.MenuManager.RunScreen(DRADEREXCode.화면.코드.결재선선택, screenoption, out result) != DRADEREX.Common.Menu.DRADEREXMenuManager.RunMenuInfo.Success) return;
 
                 this.결재선선택화면 = result.ScreenBase;
                 this.결재선선택화면.Parent = ParentControl;
@@ -711,7 +711,7 @@ namespace DRADEREX.Common.Screen
                 ScreenOption screenoption = new ScreenOption();
 
                 ScreenResult result;
-                if (DRADEREXApplication.MenuManager.RunScreen(DRADEREXCode.화면.코드.거래인증정보, screenoption, out result) != DialogResult.None) return null;
+                if (DRADEREXApplication.MenuManager.RunScreen(DRADEREXCode.화면.코드.거래인증정보, screenoption, out result) != DRADEREX.Common.Menu.DRADEREXMenuManager.RunMenuInfo.Success) return null;
 
                 this.거래인증정보화면 = result.ScreenBase;
                 // The sub-screen is parented and shown even when the cast gives null, so the

@@ -4,17 +4,16 @@ using System.IO;
 using System.Xml;
 using DRADEREX.Common.Session;
 using Xunit;
-#if FAF_PART1_PENDING
 using DevExpress.XtraBars.Docking;
 using DRADEREX.Common.Application;
 using DRADEREX.Common.MultiResources;
 using DRADEREX.Common.Session.Config;
 using DRADEREX.Common.Utility;
 using FAF.Common.Localization;
-#endif
 
 namespace DRADEREX.Tests
 {
+    [Collection("Culture")]
     public class FrameworkCommonTests
     {
         [Fact]
@@ -30,10 +29,6 @@ namespace DRADEREX.Tests
             // another company's section of the same stream keeps its default
             Assert.Equal("N", new CoConfigure(null, "C0002", co.Stream).수취인성명조회파일변환_수정가능여부);
         }
-
-#if FAF_PART1_PENDING
-        // These wait for files still out of the build: Application/Configuration.cs (it calls
-        // SignalService), LocalizerHelper.cs (ResLocalizer) and UPcConfiguration.cs (DockVisibility).
 
         private static string ProfileEntry(string file, string section, string entry)
         {
@@ -131,6 +126,5 @@ namespace DRADEREX.Tests
                 Localizer.ActiveCultureInfo = new CultureInfo(Localizer.CultureCode.Korean);
             }
         }
-#endif
     }
 }

@@ -1,0 +1,10 @@
+namespace DRADEREX.Common.Authority
+{
+    /// <summary>
+    /// 결재선 정보: the approval-line screen sends it with the 결재선선택 event
+    /// (e.Data["ApprovalLineInfo"]); the screens keep it as 결재선정보.
+    /// </summary>
+    public class ApprovalLineInfo
+    {
+    }
+}
