@@ -129,7 +129,7 @@ namespace DRADEREX.Common.Utility
         public static bool IsSHB유동성외화계좌(string szAcctNo)
         {
             int n = 과목(szAcctNo);
-            return n >= 180 && n < int.Parse(DRADEREXCode.CMS.elrenia.계좌.특수과목.코드.멀티플외화정기예금);
+            return n >= 180 && n <= 184;
         }
 
         /// <summary>계좌번호 (하이픈 등 제외) 앞 세자리; 세자리가 안되면 0</summary>
