@@ -81,12 +81,12 @@ namespace DRADEREX.Common.Screen
         {
             DataSet dataSet = AMSDScreenN.GetReportDataSet(arTable);
             if (dataSet == null) return;
-            DRADEREXReportPreview.Show(this, szCode, dataSet);
+            this.ReportPreview(szCode, dataSet);
         }
 
         protected void ReportPreview(DataSet ds)
         {
-            DRADEREXReportPreview.Show(this, "0000", ds);
+            this.ReportPreview("0000", ds);
         }
 
         #endregion

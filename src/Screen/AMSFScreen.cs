@@ -181,12 +181,12 @@ namespace DRADEREX.Common.Screen
             DataSet ds = GetReportDataSet(arTable);
 
             if (ds == null) return;
-            DRADEREXReportPreview.Show(this, szCode, ds);
+            ReportPreview(szCode, ds);
         }
 
         protected void ReportPreview(DataSet ds)
         {
-            DRADEREXReportPreview.Show(this, "0000", ds);
+            ReportPreview("0000", ds);
         }
 
         protected void ReportExport(DataTable Table)

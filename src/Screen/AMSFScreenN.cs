@@ -285,7 +285,7 @@ namespace DRADEREX.Common.Screen
             if (ds == null)
                 return;
 
-            DRADEREXReportPreview.Show(this, szCode, ds);
+            this.ReportPreview(szCode, ds);
         }
 
         /// <summary>
@@ -294,7 +294,7 @@ namespace DRADEREX.Common.Screen
         /// <param name="ds">DataTable Array로 생성된 DataSet( GetReportDataSet() 메소드로 생성 )</param>
         protected void ReportPreview(DataSet ds)
         {
-            DRADEREXReportPreview.Show(this, "0000", ds);
+            this.ReportPreview("0000", ds);
         }
 
         /// <summary>

@@ -75,12 +75,12 @@ namespace DRADEREX.Common.Screen
       if (ds == null)
         return;
 
-      DRADEREXReportPreview.Show(this, szCode, ds);
+      ReportPreview(szCode, ds);
     }
 
     protected void ReportPreview(DataSet ds)
     {
-      DRADEREXReportPreview.Show(this, "0000", ds);
+      ReportPreview("0000", ds);
     }
 
     protected void ReportExport(DataTable Table)

@@ -245,12 +245,12 @@ namespace DRADEREX.Common.Screen
         {
             DataSet ds = AMSOScreen.GetReportDataSet(arTable);
             if (ds == null) return;
-            DRADEREXReportPreview.Show(this, szCode, ds);
+            this.ReportPreview(szCode, ds);
         }
 
         protected void ReportPreview(DataSet ds)
         {
-            DRADEREXReportPreview.Show(this, "0000", ds);
+            this.ReportPreview("0000", ds);
         }
 
         protected void ReportExport(DataTable Table)

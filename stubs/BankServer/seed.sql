@@ -249,31 +249,19 @@ WHERE c.cal_date = h.day;
 
 INSERT INTO bank.code (code_key, code_value, name_ko, name_en, sort_no) VALUES
     ('bank_code', '02', '산업은행', 'Development Bank', 1),
-    ('bank_code', '03', '기업은행', 'Industrial Bank', 2),
-    ('bank_code', '04', '국민은행', 'Kookmin Bank', 3),
-    ('bank_code', '07', '수협', 'Suhyup Bank', 4),
-    ('bank_code', '11', '농협', 'Nonghyup Bank', 5),
-    ('bank_code', '12', '단위농협', 'Local Nonghyup', 6),
-    ('bank_code', '20', '우리은행', 'Woori Bank', 7),
-    ('bank_code', '23', 'SC은행', 'SC Bank', 8),
-    ('bank_code', '27', '씨티은행', 'Citi Bank', 9),
-    ('bank_code', '31', '대구은행', 'Daegu Bank', 10),
-    ('bank_code', '32', '부산은행', 'Busan Bank', 11),
-    ('bank_code', '34', '광주은행', 'Gwangju Bank', 12),
-    ('bank_code', '35', '제주은행', 'Jeju Bank', 13),
-    ('bank_code', '37', '전북은행', 'Jeonbuk Bank', 14),
-    ('bank_code', '39', '경남은행', 'Kyongnam Bank', 15),
-    ('bank_code', '45', '새마을금고', 'Saemaul Geumgo', 16),
-    ('bank_code', '48', '신협', 'Shinhyup', 17),
-    ('bank_code', '71', '우체국', 'Post Office', 18),
-    ('bank_code', '81', '하나은행', 'Hana Bank', 19),
-    ('bank_code', '88', 'elrenia', 'elrenia', 20),
+    ('bank_code', '03', '기업은행', 'Business Bank', 2),
+    ('bank_code', '07', '수협', 'Fisheries Cooperative', 3),
+    ('bank_code', '11', '농협', 'Agricultural Cooperative', 4),
+    ('bank_code', '45', '새마을금고', 'Community Credit Cooperative', 5),
+    ('bank_code', '48', '신협', 'Credit Union', 6),
+    ('bank_code', '71', '우체국', 'Post Office', 7),
+    ('bank_code', '26', '(구)elrenia', 'elrenia (former)', 8),
+    ('bank_code', '88', 'elrenia', 'elrenia', 9),
     ('currency_code', 'KRW', '원화', 'Korean Won', 1),
     ('currency_code', 'USD', '미국달러', 'US Dollar', 2),
     ('currency_code', 'JPY', '일본엔', 'Japanese Yen', 3),
     ('currency_code', 'EUR', '유로', 'Euro', 4);
 
 INSERT INTO bank.bank_alias (alias, code_value) VALUES
-    ('산업', '02'), ('기업', '03'), ('국민', '04'), ('농협은행', '11'), ('지역농협', '12'),
-    ('우리', '20'), ('제일은행', '23'), ('씨티', '27'), ('새마을', '45'), ('우정사업본부', '71'),
-    ('하나', '81');
+    ('산업', '02'), ('기업', '03'), ('수산업협동조합', '07'), ('농협은행', '11'), ('새마을', '45'),
+    ('우정사업본부', '71'), ('구elrenia', '26');

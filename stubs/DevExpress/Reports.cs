@@ -1,5 +1,5 @@
 // Stand-in for the DevExpress library (DevExpress.XtraReports.UI, DevExpress.XtraReports.Native):
-// reports loaded from the stand-in's own layout files and exported to .xls/.xlsx, and the
+// reports loaded from the stand-in's own layout files, previewed and exported to .xls/.xlsx, and the
 // capture of a control's image.
 //
 // Layout file (.repx) of the stand-in, plain XML:
@@ -59,6 +59,30 @@ namespace DevExpress.XtraReports.UI
         public void ExportToXlsx(string path, XlsxExportOptions options)
         {
             XlExporter.Write(path, options, BuildSheets());
+        }
+
+        /// <summary>
+        /// Shows the report's data in a window, one tab per table (as each would be exported),
+        /// with its title above the rows; returns when the window is closed.
+        /// </summary>
+        public DialogResult ShowPreviewDialog()
+        {
+            using (var form = new Form { Text = (string)layout.Attribute("Title") ?? "Report", Width = 800, Height = 600, StartPosition = FormStartPosition.CenterParent })
+            {
+                var tabs = new TabControl { Dock = DockStyle.Fill };
+                foreach (ExportSheet sheet in BuildSheets())
+                {
+                    var grid = new DataGridView { Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, ColumnCount = sheet.Headers.Length };
+                    for (int i = 0; i < sheet.Headers.Length; i++) grid.Columns[i].HeaderText = sheet.Headers[i];
+                    foreach (object[] row in sheet.Rows) grid.Rows.Add(row);
+                    var page = new TabPage(sheet.Name);
+                    page.Controls.Add(grid);
+                    if (!string.IsNullOrEmpty(sheet.Title)) page.Controls.Add(new Label { Text = sheet.Title, Dock = DockStyle.Top, Font = new Font(form.Font, FontStyle.Bold) });
+                    tabs.TabPages.Add(page);
+                }
+                form.Controls.Add(tabs);
+                return form.ShowDialog();
+            }
         }
 
         private List<ExportSheet> BuildSheets()

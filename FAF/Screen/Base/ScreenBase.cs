@@ -1,7 +1,10 @@
 using System;
+using System.Data;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraReports.UI;
 using FAF.BLService.Interface;
 using FAF.Common.Localization;
 using FAF.Controls.Print;
@@ -80,7 +83,7 @@ namespace FAF.Screen.Base
         /// <summary>Every message box of a screen goes through here, titled with ApplicationName.</summary>
         private DialogResult ShowMessage(string text, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
-            return System.Windows.Forms.MessageBox.Show(text, ApplicationName ?? string.Empty, buttons, icon);
+            return XtraMessageBox.Show(text, ApplicationName ?? string.Empty, buttons, icon);
         }
 
         #endregion
@@ -118,6 +121,32 @@ namespace FAF.Screen.Base
 
             using (PrintDocumentForm printer = new PrintDocumentForm(this, settings))
                 printer.ShowDialog();
+        }
+
+        /// <summary>
+        /// Folder of the report layouts; the program's start points it at its configured folder.
+        /// </summary>
+        public static string ReportDirectory { get; set; } = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Reports");
+
+        /// <summary>
+        /// Shows the screen's report ({ReportDirectory}[\en-US]\{ScreenCode}_{szCode}.repx) filled
+        /// with ds in a preview window. A failure is shown to the user, never thrown.
+        /// </summary>
+        protected void ReportPreview(string szCode, DataSet ds)
+        {
+            try
+            {
+                string dir = ReportDirectory;
+                if (Localizer.ActiveCultureInfo.Name == Localizer.CultureCode.English)
+                    dir = Path.Combine(dir, Localizer.CultureCode.English);
+                XtraReport report = XtraReport.FromFile(Path.Combine(dir, ScreenCode + "_" + szCode + ".repx"), true);
+                report.DataSource = ds;
+                report.ShowPreviewDialog();
+            }
+            catch (Exception ex)
+            {
+                MessageBoxStop("리포트 미리보기 중 오류가 발생했습니다.\n\n내용 : " + ex.Message);
+            }
         }
 
         public virtual void CloseScreen()
