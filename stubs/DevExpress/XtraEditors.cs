@@ -93,7 +93,7 @@ namespace DevExpress.XtraEditors
 
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton)
         {
-            using (var form = new MessageBoxForm(text, caption, buttons, icon, defaultButton))
+            using (var form = new XtraMessageBoxForm(text, caption, buttons, icon, defaultButton))
             {
                 return form.ShowDialog(owner);
             }
@@ -128,57 +128,58 @@ namespace DevExpress.XtraEditors
             }
             return Localizer.Active.GetLocalizedString(id);
         }
+    }
 
-        private class MessageBoxForm : XtraForm
+    /// <summary>The message box window: icon, text, and buttons captioned by the active Localizer.</summary>
+    public class XtraMessageBoxForm : XtraForm
+    {
+        public XtraMessageBoxForm(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton)
         {
-            public MessageBoxForm(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton)
+            Text = caption ?? string.Empty;
+            FormBorderStyle = FormBorderStyle.FixedDialog;
+            MinimizeBox = MaximizeBox = ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            AutoSize = true;
+            AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            Padding = new Padding(12);
+
+            var layout = new TableLayoutPanel { AutoSize = true, ColumnCount = 2, RowCount = 2, Dock = DockStyle.Fill };
+            Icon image = IconOf(icon);
+            if (image != null)
+                layout.Controls.Add(new PictureBox { Image = image.ToBitmap(), SizeMode = PictureBoxSizeMode.AutoSize, Margin = new Padding(0, 0, 12, 0) }, 0, 0);
+            layout.Controls.Add(new Label { Text = text ?? string.Empty, AutoSize = true, MaximumSize = new Size(480, 0), Margin = new Padding(0, 4, 0, 12) }, 1, 0);
+
+            var buttonPanel = new FlowLayoutPanel { AutoSize = true, FlowDirection = FlowDirection.RightToLeft, Anchor = AnchorStyles.Right };
+            DialogResult[] results = XtraMessageBox.Results(buttons);
+            Button[] created = new Button[results.Length];
+            for (int i = results.Length - 1; i >= 0; i--)
             {
-                Text = caption ?? string.Empty;
-                FormBorderStyle = FormBorderStyle.FixedDialog;
-                MinimizeBox = MaximizeBox = ShowInTaskbar = false;
-                StartPosition = FormStartPosition.CenterParent;
-                AutoSize = true;
-                AutoSizeMode = AutoSizeMode.GrowAndShrink;
-                Padding = new Padding(12);
-
-                var layout = new TableLayoutPanel { AutoSize = true, ColumnCount = 2, RowCount = 2, Dock = DockStyle.Fill };
-                Icon image = IconOf(icon);
-                if (image != null)
-                    layout.Controls.Add(new PictureBox { Image = image.ToBitmap(), SizeMode = PictureBoxSizeMode.AutoSize, Margin = new Padding(0, 0, 12, 0) }, 0, 0);
-                layout.Controls.Add(new Label { Text = text ?? string.Empty, AutoSize = true, MaximumSize = new Size(480, 0), Margin = new Padding(0, 4, 0, 12) }, 1, 0);
-
-                var buttonPanel = new FlowLayoutPanel { AutoSize = true, FlowDirection = FlowDirection.RightToLeft, Anchor = AnchorStyles.Right };
-                DialogResult[] results = Results(buttons);
-                Button[] created = new Button[results.Length];
-                for (int i = results.Length - 1; i >= 0; i--)
-                {
-                    created[i] = new Button { Text = ButtonCaption(results[i]), DialogResult = results[i], AutoSize = true, MinimumSize = new Size(80, 26) };
-                    buttonPanel.Controls.Add(created[i]);
-                }
-                layout.Controls.Add(buttonPanel, 0, 1);
-                layout.SetColumnSpan(buttonPanel, 2);
-                Controls.Add(layout);
-
-                int defaultIndex = defaultButton == MessageBoxDefaultButton.Button3 ? 2 : defaultButton == MessageBoxDefaultButton.Button2 ? 1 : 0;
-                AcceptButton = created[Math.Min(defaultIndex, created.Length - 1)];
-                ActiveControl = created[Math.Min(defaultIndex, created.Length - 1)];
-                // Esc closes the box only when it has a Cancel button (or only OK), as Windows does.
-                int cancel = Array.IndexOf(results, DialogResult.Cancel);
-                if (cancel >= 0) CancelButton = created[cancel];
-                else if (results.Length == 1) CancelButton = created[0];
-                else ControlBox = false;
+                created[i] = new Button { Text = XtraMessageBox.ButtonCaption(results[i]), DialogResult = results[i], AutoSize = true, MinimumSize = new Size(80, 26) };
+                buttonPanel.Controls.Add(created[i]);
             }
+            layout.Controls.Add(buttonPanel, 0, 1);
+            layout.SetColumnSpan(buttonPanel, 2);
+            Controls.Add(layout);
 
-            private static Icon IconOf(MessageBoxIcon icon)
+            int defaultIndex = defaultButton == MessageBoxDefaultButton.Button3 ? 2 : defaultButton == MessageBoxDefaultButton.Button2 ? 1 : 0;
+            AcceptButton = created[Math.Min(defaultIndex, created.Length - 1)];
+            ActiveControl = created[Math.Min(defaultIndex, created.Length - 1)];
+            // Esc closes the box only when it has a Cancel button (or only OK), as Windows does.
+            int cancel = Array.IndexOf(results, DialogResult.Cancel);
+            if (cancel >= 0) CancelButton = created[cancel];
+            else if (results.Length == 1) CancelButton = created[0];
+            else ControlBox = false;
+        }
+
+        private static Icon IconOf(MessageBoxIcon icon)
+        {
+            switch (icon)
             {
-                switch (icon)
-                {
-                    case MessageBoxIcon.Error: return SystemIcons.Error;
-                    case MessageBoxIcon.Question: return SystemIcons.Question;
-                    case MessageBoxIcon.Warning: return SystemIcons.Warning;
-                    case MessageBoxIcon.Information: return SystemIcons.Information;
-                    default: return null;
-                }
+                case MessageBoxIcon.Error: return SystemIcons.Error;
+                case MessageBoxIcon.Question: return SystemIcons.Question;
+                case MessageBoxIcon.Warning: return SystemIcons.Warning;
+                case MessageBoxIcon.Information: return SystemIcons.Information;
+                default: return null;
             }
         }
     }

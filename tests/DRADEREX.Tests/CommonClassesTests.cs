@@ -90,12 +90,11 @@ namespace DRADEREX.Tests
                 var localizer = new EditorsLocalizer();
                 using (var box = new DRADEREXMessageBox("계속하시겠습니까?", "확인", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2))
                 {
-                    Button[] buttons = Controls(box).OfType<Button>().ToArray();
+                    Button[] buttons = Controls(box).OfType<Button>().OrderBy(b => b.DialogResult).ToArray();
                     Assert.Equal(new[] { localizer.GetLocalizedString(DevExpress.XtraEditors.Controls.StringId.MsgButtonYes),
                                          localizer.GetLocalizedString(DevExpress.XtraEditors.Controls.StringId.MsgButtonNo) },
                                  buttons.Select(b => b.Text).ToArray());
-                    Assert.Same(buttons[1], box.AcceptButton);
-                    Assert.Equal(DialogResult.No, buttons[1].DialogResult);
+                    Assert.Equal(DialogResult.No, ((Button)box.AcceptButton).DialogResult);
                 }
             }
             finally
