@@ -107,7 +107,8 @@ namespace DRADEREX.Tests
         [Fact]
         public void PrintScreen_PreviewsTheScreen_HeadedWithItsName()
         {
-            using (AMSSHB.Screen.TSCD0001 screen = new AMSSHB.Screen.TSCD0001 { ScreenName = "테스트화면", ApplicationName = "DRADEREX" })
+            using (Form main = new Form())
+            using (AMSSHB.Screen.TSCD0001 screen = new AMSSHB.Screen.TSCD0001 { ScreenName = "테스트화면", ApplicationName = "DRADEREX", ApplicationMainForm = main })
             {
                 PrintDocumentSettings settings = null;
                 using (WhenShown<PrintDocumentForm>(printer => settings = printer.Settings))
@@ -115,6 +116,7 @@ namespace DRADEREX.Tests
                 Assert.NotNull(settings);
                 Assert.Equal("테스트화면", settings.HeaderText);
                 Assert.Equal("DRADEREX", settings.FooterText);
+                Assert.False(main.TopMost);     // raised for the capture only
             }
         }
 
