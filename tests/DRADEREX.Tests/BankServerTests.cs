@@ -1,5 +1,4 @@
 using DRADEREX.Common.Application;
-using DRADEREX.Common.Screen;
 using DRADEREX.Common.ServicePool;
 using DRADEREX.Common.Services;
 using DRADEREX.Common.Session;
@@ -17,11 +16,7 @@ namespace DRADEREX.Tests
         {
             Configuration.SvcCmsServerIp = "127.0.0.1";
             Configuration.SvcCmsServerPort = 7901;
-            BLService bls = new BLService();
-            bls.I_SSM = new DRADEREXSessionManager(bls);
-            bls.I_SCM = new DRADEREXScreenManager(bls);
-            bls.I_SVM = new DRADEREXServicePool { ServerIp = Configuration.SvcCmsServerIp, ServerPort = Configuration.SvcCmsServerPort, ResponseTimeout = 30 };
-            bls.I_SVPRP = new DRADEREXServiceProcessorProvider(bls);
+            BLService bls = ServiceCommandTests.ClientServices(Configuration.SvcCmsServerIp, Configuration.SvcCmsServerPort);
             ServiceCommandTests.ActiveSession(bls, "BANKTEST1", "SK-BANKTEST1");
 
             DRADEREXServiceCommand holiday = DRADEREXServiceCommand.SVCMD영업일여부(bls, "holiday", null, "2026-12-25");
@@ -45,6 +40,7 @@ namespace DRADEREX.Tests
             Assert.Equal("904", outside.Receiver.ResultCode);
 
             Assert.Equal("20261221", DRADEREXServiceCommand.기준일자익영업일자취득(monday));
+            SessionHelper.RemoveAllUserSession(bls.I_SSM, true);
         }
     }
 }

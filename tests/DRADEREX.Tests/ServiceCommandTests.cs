@@ -30,6 +30,17 @@ namespace DRADEREX.Tests
             throw new DirectoryNotFoundException("db/queries");
         }
 
+        /// <summary>The BL layer's session, screen and service managers as the program sets them up.</summary>
+        internal static BLService ClientServices(string serverIp, int serverPort)
+        {
+            BLService bls = new BLService();
+            bls.I_SSM = new DRADEREXSessionManager(bls);
+            bls.I_SCM = new DRADEREXScreenManager(bls);
+            bls.I_SVM = new DRADEREXServicePool { ServerIp = serverIp, ServerPort = serverPort, ResponseTimeout = 30 };
+            bls.I_SVPRP = new DRADEREXServiceProcessorProvider(bls);
+            return bls;
+        }
+
         /// <summary>A user session as the login leaves it, registered and made active by SessionHelper.</summary>
         internal static SessionUser ActiveSession(BLService bls, string uid, string sessionKey)
         {
@@ -81,6 +92,7 @@ namespace DRADEREX.Tests
             int port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
 
+            BLService bls = ClientServices("127.0.0.1", port);
             HttpListener server = new HttpListener();
             server.Prefixes.Add("http://127.0.0.1:" + port + "/");
             server.Start();
@@ -110,13 +122,7 @@ namespace DRADEREX.Tests
 
             try
             {
-                BLService bls = new BLService();
-                bls.I_SSM = new DRADEREXSessionManager(bls);
-                bls.I_SCM = new DRADEREXScreenManager(bls);
-                bls.I_SVM = new DRADEREXServicePool { ServerIp = "127.0.0.1", ServerPort = port, ResponseTimeout = 30 };
-                bls.I_SVPRP = new DRADEREXServiceProcessorProvider(bls);
                 ActiveSession(bls, "SVCUSER1", "SK-SVC-1");
-
                 DRADEREXServiceCommand next = DRADEREXServiceCommand.SVCMD영업일자취득(bls, "next", null, 2);
                 DRADEREXServiceCommand bad = DRADEREXServiceCommand.SVCMD영업일자취득(bls, "bad", null, 0);
                 IServiceProcessor sp = bls.I_SVPRP.CreateServiceProcessor(DRADEREXServiceProcessorProvider.Type.No);
@@ -138,6 +144,7 @@ namespace DRADEREX.Tests
             finally
             {
                 server.Close();
+                SessionHelper.RemoveAllUserSession(bls.I_SSM, true);
             }
         }
 
@@ -149,9 +156,7 @@ namespace DRADEREX.Tests
         [Fact]
         public void SessionHelper_KeepsTwoUsers_AndSwitchesTheActiveOne()
         {
-            BLService bls = new BLService();
-            bls.I_SSM = new DRADEREXSessionManager(bls);
-            bls.I_SCM = new DRADEREXScreenManager(bls);
+            BLService bls = ClientServices("127.0.0.1", 7901);
             AdminUser admin = new AdminUser(bls) { UID = "ADMIN01" };
             admin.CoConfigure = new CoConfigure(bls, "C1", "");
             admin.CoConfigure.이용자전환_인증서사용여부 = "N";    // the switch asks for no certificate
@@ -173,6 +178,7 @@ namespace DRADEREX.Tests
             // Removing the active user hands the slot to the one left.
             Assert.Equal(0, SessionHelper.RemoveUserSession(bls.I_SSM, "ADMIN01"));
             Assert.Same(user, SessionHelper.ActiveUserSession(bls.I_SSM));
+            SessionHelper.RemoveAllUserSession(bls.I_SSM, true);
         }
     }
 }
