@@ -6,7 +6,7 @@ using FAF.Crypto.Customize;
 
 namespace DRADEREX.Common.Crypto
 {
-    class CommonCryptoProvider : IDbCryptoProvider
+    public class CommonCryptoProvider : IDbCryptoProvider
     {
         private static BlowfishX _blowfishX = new BlowfishX();
 

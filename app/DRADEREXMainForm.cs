@@ -1,0 +1,102 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using FAF.Screen.Base;
+using DRADEREX.Common.Code;
+using DRADEREX.Common.Interface;
+using DRADEREX.Common.Screen;
+using DRADEREX.Common.Session;
+
+namespace DRADEREX.App
+{
+    /// <summary>
+    /// The main window (screen code 메인): the menu tree on the left, the opened screens as MDI
+    /// children. A screen menu opens with a double click or Enter.
+    /// </summary>
+    public class DRADEREXMainForm : AMSFScreen
+    {
+        private readonly IApplication app;
+        private readonly TreeView tvMenu = new TreeView { Name = "tvMenu", Dock = DockStyle.Left, Width = 240 };
+
+        public DRADEREXMainForm(IApplication app)
+        {
+            this.app = app;
+            I_BLS = app.I_BLS;
+            ApplicationName = app.AppName;
+            ScreenCode = DRADEREXCode.화면.코드.메인;
+            Option.Data["IApplication"] = app;
+
+            SessionUser su = SessionHelper.ActiveUserSession(I_BLS.I_SSM);
+            Text = string.Format("{0} - {1} {2}({3})", app.AppName, su.사업장명, su.사용자명, su.UID);
+            IsMdiContainer = true;
+            Size = new System.Drawing.Size(1024, 720);
+            StartPosition = FormStartPosition.CenterScreen;
+
+            __BaseArea.Controls.Add(new Label
+            {
+                Dock = DockStyle.Fill,
+                TextAlign = System.Drawing.ContentAlignment.MiddleCenter,
+                Text = string.Format("{0} {1}님, 왼쪽 메뉴에서 업무를 고르십시오.\n({2} {3})",
+                    su.사업장명, su.사용자명, su.사용자권한문자열(), su.단독다단계문자열())
+            });
+
+            MenuStrip bar = new MenuStrip();
+            bar.Items.Add("이용자 전환", null, delegate { app.AppRestart = true; Close(); });
+            bar.Items.Add("종료", null, delegate { Close(); });
+
+            tvMenu.NodeMouseDoubleClick += delegate (object s, TreeNodeMouseClickEventArgs e) { OpenMenu(e.Node); };
+            tvMenu.KeyDown += delegate (object s, KeyEventArgs e) { if (e.KeyCode == Keys.Enter) OpenMenu(tvMenu.SelectedNode); };
+
+            // Docking runs from the back: the tree and the bar take their edges before the MDI
+            // area and the background fill the rest.
+            Controls.Add(tvMenu);
+            Controls.Add(bar);
+            tvMenu.SendToBack();
+            bar.SendToBack();
+            MainMenuStrip = bar;
+            FillMenu(app.MenuManager.DT_전체메뉴);
+        }
+
+        /// <summary>The shown menu rows as a tree, children under menu_cd_pa, in row order.</summary>
+        private void FillMenu(DataTable menus)
+        {
+            Dictionary<string, TreeNode> nodes = new Dictionary<string, TreeNode>();
+            foreach (DataRow r in menus.Rows)
+            {
+                if (r["menu_view_yn"].ToString() != "Y") continue;
+
+                TreeNode node = new TreeNode(r["menu_nm"].ToString()) { Name = r["menu_cd"].ToString(), Tag = r };
+                TreeNode parent;
+                if (nodes.TryGetValue(r["menu_cd_pa"].ToString(), out parent)) parent.Nodes.Add(node);
+                else tvMenu.Nodes.Add(node);
+                nodes[node.Name] = node;
+            }
+            tvMenu.ExpandAll();
+        }
+
+        private void OpenMenu(TreeNode node)
+        {
+            DataRow r = node == null ? null : node.Tag as DataRow;
+            if (r != null && r["menu_type_id"].ToString() == DRADEREXCode.메뉴.유형.URI)
+                app.MenuManager.RunMenu(r["menu_cd"].ToString());
+        }
+
+        /// <summary>Runs the menu that a screen asks the main window for.</summary>
+        protected override void OnSystemRecvScreen(object sender, ScreenEventArgs e)
+        {
+            base.OnSystemRecvScreen(sender, e);
+            if (e.Data.ValueString(DRADEREXCode.화면.이벤트.업무구분) == DRADEREXCode.화면.이벤트.메뉴실행)
+            {
+                string menu_cd = e.Data.ValueString("menu_cd");
+                BeginInvoke((MethodInvoker)delegate { app.MenuManager.RunMenu(menu_cd); });
+            }
+        }
+
+        protected override void OnFormClosing(FormClosingEventArgs e)
+        {
+            if (!app.Closing()) e.Cancel = true;
+            base.OnFormClosing(e);
+        }
+    }
+}
