@@ -1,0 +1,79 @@
+using System;
+using System.Threading;
+using System.Windows.Forms;
+using DRADEREX.App;
+using DRADEREX.Common.Login;
+using DRADEREX.Common.Menu;
+using FAF.Screen.Base.Interface;
+using Xunit;
+
+namespace DRADEREX.Tests
+{
+    /// <summary>
+    /// The client's own start (DRADEREXApplication.Execute) against the database (db/start.sh) and
+    /// the bank-server stand-in that test.sh starts, on the profile of the test run (app/Config).
+    /// </summary>
+    [Collection("Culture")]
+    public class ClientProgramTests
+    {
+        private static LoginInfo Login(string id, string password)
+        {
+            return new LoginInfo { LoginType = "1", UID = id, UserID = id, UserPwd = password };
+        }
+
+        [Fact]
+        public void Execute_ShowsTheServersRefusal_ThenLogsIn_BuildsTheMenu_AndOpensTheExampleScreenByMenuCode()
+        {
+            DRADEREXApplication app = new DRADEREXApplication { AppSlientMode = true };
+            int attempts = 0, menuRows = 0;
+            string refusal = null;
+            bool opened = false;
+            DRADEREXMenuManager.RunMenuInfo run = DRADEREXMenuManager.RunMenuInfo.Exception;
+            Exception error = null;
+
+            // The first login has a wrong password; the second is read after the refusal was shown.
+            app.LoginSource = delegate
+            {
+                attempts++;
+                if (attempts == 1) return Login("drxadmin", "wrong");
+                if (attempts == 2) { refusal = app.LastErrorMessage; return Login("drxadmin", "admin!2026"); }
+                return null;
+            };
+
+            Thread client = new Thread(delegate ()
+            {
+                try
+                {
+                    // Runs in the main window's message loop once the window is up.
+                    System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+                    timer.Tick += delegate
+                    {
+                        if (app.AppMain == null || !app.AppMain.Visible) return;
+                        timer.Stop();
+                        menuRows = app.MenuManager.DT_전체메뉴.Select("menu_cd = 'DXSA0001'").Length;
+                        run = app.MenuManager.RunMenu("DXSA0001");
+                        IScreenBase screen;
+                        opened = app.I_BLS.I_SCM.IsOpened("DXSA0001", out screen) && screen.GetType().FullName == "AMSSHB.Screen.DXSA0001";
+                        app.AppMain.Close();
+                    };
+                    timer.Start();
+                    app.Execute();
+                    timer.Dispose();
+                }
+                catch (Exception e)
+                {
+                    error = e;
+                }
+            });
+            client.SetApartmentState(ApartmentState.STA);
+            client.Start();
+
+            Assert.True(client.Join(TimeSpan.FromMinutes(2)), "Execute did not return");
+            Assert.Null(error);
+            Assert.Equal("이용자 비밀번호가 일치하지 않습니다.", refusal);
+            Assert.Equal(1, menuRows);
+            Assert.Equal(DRADEREXMenuManager.RunMenuInfo.Success, run);
+            Assert.True(opened, app.LastErrorMessage);
+        }
+    }
+}
