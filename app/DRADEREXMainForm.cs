@@ -93,6 +93,13 @@ namespace DRADEREX.App
             }
         }
 
+        /// <summary>Screens open maximized in the MDI area, the way the main window shows them.</summary>
+        protected override void OnMdiChildActivate(EventArgs e)
+        {
+            base.OnMdiChildActivate(e);
+            if (ActiveMdiChild != null) ActiveMdiChild.WindowState = FormWindowState.Maximized;
+        }
+
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
             if (!app.Closing()) e.Cancel = true;

@@ -44,27 +44,40 @@ namespace DRADEREX.Tests
             {
                 try
                 {
-                    // Runs in the main window's message loop once the window is up.
-                    System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
-                    timer.Tick += delegate
-                    {
-                        if (app.AppMain == null || !app.AppMain.Visible) return;
-                        timer.Stop();
-                        menuRows = app.MenuManager.DT_전체메뉴.Select("menu_cd = 'DXSA0001'").Length;
-                        run = app.MenuManager.RunMenu("DXSA0001");
-                        IScreenBase screen;
-                        opened = app.I_BLS.I_SCM.IsOpened("DXSA0001", out screen) && screen.GetType().FullName == "AMSSHB.Screen.DXSA0001";
-                        app.AppMain.Close();
-                    };
-                    timer.Start();
                     app.Execute();
-                    timer.Dispose();
                 }
                 catch (Exception e)
                 {
                     error = e;
                 }
             });
+            // Once the main window is up, the checks run in its message loop; then it is closed.
+            Thread checker = new Thread(delegate ()
+            {
+                for (int i = 0; i < 600 && (app.AppMain == null || !app.AppMain.IsHandleCreated || !app.AppMain.Visible); i++)
+                    Thread.Sleep(100);
+                if (app.AppMain == null) return;
+                app.AppMain.Invoke((MethodInvoker)delegate
+                {
+                    try
+                    {
+                        menuRows = app.MenuManager.DT_전체메뉴.Select("menu_cd = 'DXSA0001'").Length;
+                        run = app.MenuManager.RunMenu("DXSA0001");
+                        IScreenBase screen;
+                        opened = app.I_BLS.I_SCM.IsOpened("DXSA0001", out screen) && screen.GetType().FullName == "AMSSHB.Screen.DXSA0001";
+                    }
+                    catch (Exception e)
+                    {
+                        error = e;
+                    }
+                });
+                // The main window is closed once the X server has mapped the windows (Mono waits
+                // for the server's answer to an unmap).
+                Thread.Sleep(1000);
+                app.AppMain.Invoke((MethodInvoker)delegate { app.AppMain.Close(); });
+            });
+            checker.IsBackground = true;
+            checker.Start();
             client.SetApartmentState(ApartmentState.STA);
             client.Start();
 

@@ -88,8 +88,9 @@ namespace DRADEREX.Tests
             Assert.Contains("ZZZZ9999", manager.LastErrorMessage);
             Assert.Contains(manager.LastErrorMessage, shown);
 
-            // Outside debug mode the code sign of the screen's assembly is checked: the test
-            // assembly carries none.
+            // Outside debug mode (VerifyCodeSign) the code sign of the screen's assembly is
+            // checked: the test assembly carries none.
+            manager.VerifyCodeSign = true;
             shown = null;
             using (WhenShown<Form>(box => shown = string.Join("\n", box.Controls.OfType<Control>().SelectMany(Texts))))
                 info = manager.Load("TSCD0001", new ScreenOption(), out result);
