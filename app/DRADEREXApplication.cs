@@ -1,7 +1,9 @@
 using System;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using FAF.BLService.Base;
+using FAF.Common.Localization;
 using FAF.Screen.Base;
 using FAF.Service.DBService;
 using DRADEREX.Common.Application;
@@ -27,6 +29,15 @@ namespace DRADEREX.App
         /// null ends the program like the dialog's cancel.
         /// </summary>
         public Func<LoginInfo> LoginSource { get; set; }
+
+        /// <summary>
+        /// The program runs in the profile's culture (AppCultureCode, Korean by default).
+        /// </summary>
+        public override void Initialize()
+        {
+            Localizer.ActiveCultureInfo = new CultureInfo(Configuration.AppCultureCode);
+            base.Initialize();
+        }
 
         protected override void InitializeBLService()
         {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using FAF.Screen.Base;
 using DRADEREX.Common.Code;
@@ -56,6 +57,10 @@ namespace DRADEREX.App
             bar.SendToBack();
             MainMenuStrip = bar;
             FillMenu(app.MenuManager.DT_전체메뉴);
+
+            // Screens open maximized in the MDI area.
+            foreach (MdiClient area in Controls.OfType<MdiClient>())
+                area.ControlAdded += delegate (object s, ControlEventArgs e) { ((Form)e.Control).WindowState = FormWindowState.Maximized; };
         }
 
         /// <summary>The shown menu rows as a tree, children under menu_cd_pa, in row order.</summary>
@@ -91,13 +96,6 @@ namespace DRADEREX.App
                 string menu_cd = e.Data.ValueString("menu_cd");
                 BeginInvoke((MethodInvoker)delegate { app.MenuManager.RunMenu(menu_cd); });
             }
-        }
-
-        /// <summary>Screens open maximized in the MDI area, the way the main window shows them.</summary>
-        protected override void OnMdiChildActivate(EventArgs e)
-        {
-            base.OnMdiChildActivate(e);
-            if (ActiveMdiChild != null) ActiveMdiChild.WindowState = FormWindowState.Maximized;
         }
 
         protected override void OnFormClosing(FormClosingEventArgs e)
