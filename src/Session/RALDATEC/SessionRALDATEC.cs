@@ -190,12 +190,12 @@ namespace DRADEREX.Common.Session.RALDATEC
         /// 일회외화한도
         /// </summary>
         private string _일회외화한도;
-        public string 일회외화한도 { get { return _일회외화한도; } set { _일회외화한도 = value; IBFSession.일일이체한도 = _일회외화한도; } }
+        public string 일회외화한도 { get { return _일회외화한도; } set { _일회외화한도 = value; IBFSession.일회외화한도 = _일회외화한도; } }
         /// <summary>
         /// 일일외화한도
         /// </summary>
         private string _일일외화한도;
-        public string 일일외화한도 { get { return _일일외화한도; } set { _일일외화한도 = value; IBFSession.일일이체한도 = _일일외화한도; } }
+        public string 일일외화한도 { get { return _일일외화한도; } set { _일일외화한도 = value; IBFSession.일일외화한도 = _일일외화한도; } }
         /// <summary>
         /// 약관동의여부
         /// </summary>
