@@ -43,6 +43,14 @@ namespace DevExpress.Utils
         {
             if (Changed != null) Changed(this, EventArgs.Empty);
         }
+
+        /// <summary>Gives control the colours and font whose Use* options are on.</summary>
+        internal void ApplyTo(System.Windows.Forms.Control control)
+        {
+            if (Options.UseBackColor) control.BackColor = BackColor;
+            if (Options.UseForeColor) control.ForeColor = ForeColor;
+            if (Options.UseFont) control.Font = Font;
+        }
     }
 
     public class AppearanceOptions

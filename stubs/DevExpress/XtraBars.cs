@@ -84,7 +84,7 @@ namespace DevExpress.XtraBars
             ItemLinks = new BarItemLinkCollection();
             OptionsBar = new BarOptions(this);
             Appearance = new AppearanceObject();
-            Appearance.Changed += delegate { ApplyAppearance(); };
+            Appearance.Changed += delegate { Appearance.ApplyTo(this); };
         }
 
         public BarOptions OptionsBar { get; private set; }
@@ -163,13 +163,6 @@ namespace DevExpress.XtraBars
                 case DockStyle.Right: return (canDockStyle & BarCanDockStyle.Right) != 0;
                 default: return (canDockStyle & BarCanDockStyle.Floating) != 0;
             }
-        }
-
-        private void ApplyAppearance()
-        {
-            if (Appearance.Options.UseFont) Font = Appearance.Font;
-            if (Appearance.Options.UseForeColor) ForeColor = Appearance.ForeColor;
-            if (Appearance.Options.UseBackColor) BackColor = Appearance.BackColor;
         }
     }
 

@@ -19,7 +19,7 @@ namespace DevExpress.XtraEditors
         public PanelControl()
         {
             Appearance = new AppearanceObject();
-            Appearance.Changed += delegate { ApplyAppearance(); };
+            Appearance.Changed += delegate { Appearance.ApplyTo(this); };
             BorderStyle = BorderStyles.Default;
         }
 
@@ -35,13 +35,6 @@ namespace DevExpress.XtraEditors
                     : value == BorderStyles.Style3D ? System.Windows.Forms.BorderStyle.Fixed3D
                     : System.Windows.Forms.BorderStyle.FixedSingle;
             }
-        }
-
-        private void ApplyAppearance()
-        {
-            if (Appearance.Options.UseBackColor) BackColor = Appearance.BackColor;
-            if (Appearance.Options.UseForeColor) ForeColor = Appearance.ForeColor;
-            if (Appearance.Options.UseFont) Font = Appearance.Font;
         }
     }
 

@@ -27,9 +27,9 @@ namespace DevExpress.XtraEditors
 
         internal void ApplyAppearance()
         {
-            if (Appearance.Options.UseBackColor) BackColor = Appearance.BackColor;
-            if (Appearance.Options.UseForeColor) ForeColor = Appearance.ForeColor;
-            if (Appearance.Options.UseFont || AppearanceObject.DefaultFont != null) Font = Appearance.Font;
+            Appearance.ApplyTo(this);
+            // A form takes the application's default font even while UseFont is off.
+            if (AppearanceObject.DefaultFont != null) Font = Appearance.Font;
         }
     }
 
