@@ -76,50 +76,10 @@ namespace DevExpress.XtraEditors
     {
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
-            return Show(null, text, caption, buttons, icon, MessageBoxDefaultButton.Button1);
-        }
-
-        public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton)
-        {
-            return Show(null, text, caption, buttons, icon, defaultButton);
-        }
-
-        public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon, MessageBoxDefaultButton defaultButton)
-        {
-            using (var form = new XtraMessageBoxForm(text, caption, buttons, icon, defaultButton))
+            using (var form = new XtraMessageBoxForm(text, caption, buttons, icon, MessageBoxDefaultButton.Button1))
             {
-                return form.ShowDialog(owner);
+                return form.ShowDialog();
             }
-        }
-
-        /// <summary>The results of the buttons of a MessageBoxButtons value, left to right.</summary>
-        internal static DialogResult[] Results(MessageBoxButtons buttons)
-        {
-            switch (buttons)
-            {
-                case MessageBoxButtons.OKCancel: return new[] { DialogResult.OK, DialogResult.Cancel };
-                case MessageBoxButtons.AbortRetryIgnore: return new[] { DialogResult.Abort, DialogResult.Retry, DialogResult.Ignore };
-                case MessageBoxButtons.YesNoCancel: return new[] { DialogResult.Yes, DialogResult.No, DialogResult.Cancel };
-                case MessageBoxButtons.YesNo: return new[] { DialogResult.Yes, DialogResult.No };
-                case MessageBoxButtons.RetryCancel: return new[] { DialogResult.Retry, DialogResult.Cancel };
-                default: return new[] { DialogResult.OK };
-            }
-        }
-
-        internal static string ButtonCaption(DialogResult result)
-        {
-            StringId id;
-            switch (result)
-            {
-                case DialogResult.Cancel: id = StringId.MsgButtonCancel; break;
-                case DialogResult.Abort: id = StringId.MsgButtonAbort; break;
-                case DialogResult.Retry: id = StringId.MsgButtonRetry; break;
-                case DialogResult.Ignore: id = StringId.MsgButtonIgnore; break;
-                case DialogResult.Yes: id = StringId.MsgButtonYes; break;
-                case DialogResult.No: id = StringId.MsgButtonNo; break;
-                default: id = StringId.MsgButtonOK; break;
-            }
-            return Localizer.Active.GetLocalizedString(id);
         }
     }
 
@@ -143,11 +103,11 @@ namespace DevExpress.XtraEditors
             layout.Controls.Add(new Label { Text = text ?? string.Empty, AutoSize = true, MaximumSize = new Size(480, 0), Margin = new Padding(0, 4, 0, 12) }, 1, 0);
 
             var buttonPanel = new FlowLayoutPanel { AutoSize = true, FlowDirection = FlowDirection.RightToLeft, Anchor = AnchorStyles.Right };
-            DialogResult[] results = XtraMessageBox.Results(buttons);
+            DialogResult[] results = Results(buttons);
             Button[] created = new Button[results.Length];
             for (int i = results.Length - 1; i >= 0; i--)
             {
-                created[i] = new Button { Text = XtraMessageBox.ButtonCaption(results[i]), DialogResult = results[i], AutoSize = true, MinimumSize = new Size(80, 26) };
+                created[i] = new Button { Text = ButtonCaption(results[i]), DialogResult = results[i], AutoSize = true, MinimumSize = new Size(80, 26) };
                 buttonPanel.Controls.Add(created[i]);
             }
             layout.Controls.Add(buttonPanel, 0, 1);
@@ -155,13 +115,44 @@ namespace DevExpress.XtraEditors
             Controls.Add(layout);
 
             int defaultIndex = defaultButton == MessageBoxDefaultButton.Button3 ? 2 : defaultButton == MessageBoxDefaultButton.Button2 ? 1 : 0;
-            AcceptButton = created[Math.Min(defaultIndex, created.Length - 1)];
-            ActiveControl = created[Math.Min(defaultIndex, created.Length - 1)];
+            Button accept = created[Math.Min(defaultIndex, created.Length - 1)];
+            AcceptButton = accept;
+            ActiveControl = accept;
             // Esc closes the box only when it has a Cancel button (or only OK), as Windows does.
             int cancel = Array.IndexOf(results, DialogResult.Cancel);
             if (cancel >= 0) CancelButton = created[cancel];
             else if (results.Length == 1) CancelButton = created[0];
             else ControlBox = false;
+        }
+
+        /// <summary>The results of the buttons of a MessageBoxButtons value, left to right.</summary>
+        private static DialogResult[] Results(MessageBoxButtons buttons)
+        {
+            switch (buttons)
+            {
+                case MessageBoxButtons.OKCancel: return new[] { DialogResult.OK, DialogResult.Cancel };
+                case MessageBoxButtons.AbortRetryIgnore: return new[] { DialogResult.Abort, DialogResult.Retry, DialogResult.Ignore };
+                case MessageBoxButtons.YesNoCancel: return new[] { DialogResult.Yes, DialogResult.No, DialogResult.Cancel };
+                case MessageBoxButtons.YesNo: return new[] { DialogResult.Yes, DialogResult.No };
+                case MessageBoxButtons.RetryCancel: return new[] { DialogResult.Retry, DialogResult.Cancel };
+                default: return new[] { DialogResult.OK };
+            }
+        }
+
+        private static string ButtonCaption(DialogResult result)
+        {
+            StringId id;
+            switch (result)
+            {
+                case DialogResult.Cancel: id = StringId.MsgButtonCancel; break;
+                case DialogResult.Abort: id = StringId.MsgButtonAbort; break;
+                case DialogResult.Retry: id = StringId.MsgButtonRetry; break;
+                case DialogResult.Ignore: id = StringId.MsgButtonIgnore; break;
+                case DialogResult.Yes: id = StringId.MsgButtonYes; break;
+                case DialogResult.No: id = StringId.MsgButtonNo; break;
+                default: id = StringId.MsgButtonOK; break;
+            }
+            return Localizer.Active.GetLocalizedString(id);
         }
 
         private static Icon IconOf(MessageBoxIcon icon)
