@@ -1,6 +1,6 @@
-// Stand-in for the DevExpress library (DevExpress.XtraEditors and its Controls, Popup,
-// Drawing and Repository namespaces, DevExpress.XtraLayout): panels, a text editor, a message
-// box and the editors' localizer, on Windows Forms. Captions come from the active Localizer.
+// Stand-in for the DevExpress library (DevExpress.XtraEditors and its Controls and Popup
+// namespaces, DevExpress.XtraLayout): panels, a message box and the editors' localizer, on
+// Windows Forms. Captions come from the active Localizer.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -35,39 +35,6 @@ namespace DevExpress.XtraEditors
                     : value == BorderStyles.Style3D ? System.Windows.Forms.BorderStyle.Fixed3D
                     : System.Windows.Forms.BorderStyle.FixedSingle;
             }
-        }
-    }
-
-    /// <summary>A text box whose context menu is captioned by the active editors' Localizer.</summary>
-    public class TextEdit : TextBox
-    {
-        public TextEdit()
-        {
-            ContextMenuStrip = new ContextMenuStrip();
-            ContextMenuStrip.Opening += delegate { BuildMenu(); };
-        }
-
-        private void BuildMenu()
-        {
-            ToolStripItemCollection items = ContextMenuStrip.Items;
-            items.Clear();
-            bool editable = !ReadOnly && Enabled;
-            bool selected = SelectionLength > 0;
-            AddItem(StringId.TextEditMenuUndo, editable && CanUndo, delegate { Undo(); });
-            items.Add(new ToolStripSeparator());
-            AddItem(StringId.TextEditMenuCut, editable && selected, delegate { Cut(); });
-            AddItem(StringId.TextEditMenuCopy, selected, delegate { Copy(); });
-            AddItem(StringId.TextEditMenuPaste, editable && Clipboard.ContainsText(), delegate { Paste(); });
-            AddItem(StringId.TextEditMenuDelete, editable && selected, delegate { SelectedText = string.Empty; });
-            items.Add(new ToolStripSeparator());
-            AddItem(StringId.TextEditMenuSelectAll, TextLength > 0, delegate { SelectAll(); });
-        }
-
-        private void AddItem(StringId id, bool enabled, EventHandler click)
-        {
-            var item = new ToolStripMenuItem(Localizer.Active.GetLocalizedString(id), null, click);
-            item.Enabled = enabled;
-            ContextMenuStrip.Items.Add(item);
         }
     }
 
@@ -199,7 +166,7 @@ namespace DevExpress.XtraEditors.Controls
         [Description("Select &All")] TextEditMenuSelectAll
     }
 
-    /// <summary>The editors' localizer; Active is what TextEdit and XtraMessageBox read.</summary>
+    /// <summary>The editors' localizer; Active is what the message box reads.</summary>
     public class Localizer : XtraLocalizer<StringId>
     {
     }
@@ -207,19 +174,13 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.Popup
 {
-    /// <summary>Base of drop-down popup windows: borderless, owned, not in the task bar.</summary>
-    public class SimplePopupBaseForm : Form
+    /// <summary>
+    /// Switch of the drop-down popup windows (painted without double buffering, for remote
+    /// sessions, when on). The stand-in's editors open no popups; the switch records the mode.
+    /// </summary>
+    public static class SimplePopupBaseForm
     {
-        /// <summary>When on, popups are painted without double buffering (for remote sessions).</summary>
         public static bool ForceRemotingCompatibilityMode { get; set; }
-
-        public SimplePopupBaseForm()
-        {
-            FormBorderStyle = FormBorderStyle.None;
-            ShowInTaskbar = false;
-            StartPosition = FormStartPosition.Manual;
-            DoubleBuffered = !ForceRemotingCompatibilityMode;
-        }
     }
 }
 
