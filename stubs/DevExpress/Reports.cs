@@ -41,19 +41,9 @@ namespace DevExpress.XtraReports.UI
             return new XtraReport { layout = root };
         }
 
-        public void ExportToXls(string path)
-        {
-            ExportToXls(path, new XlsExportOptions(TextExportMode.Text, false));
-        }
-
         public void ExportToXls(string path, XlsExportOptions options)
         {
             XlExporter.Write(path, options, BuildSheets());
-        }
-
-        public void ExportToXlsx(string path)
-        {
-            ExportToXlsx(path, new XlsxExportOptions(TextExportMode.Text, false));
         }
 
         public void ExportToXlsx(string path, XlsxExportOptions options)
