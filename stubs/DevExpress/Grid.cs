@@ -17,14 +17,13 @@ using DevExpress.XtraPrinting;
 namespace DevExpress.XtraGrid
 {
     /// <summary>
-    /// Shows the rows of DataSource (a DataTable, DataView, DataSet with DataMember, or list)
-    /// through its MainView: one read-only column per visible view column.
+    /// Shows the rows of DataSource (a DataTable or DataView) through its MainView: one
+    /// read-only column per visible view column.
     /// </summary>
     public class GridControl : Control
     {
         private readonly DataGridView table;
         private object dataSource;
-        private string dataMember = string.Empty;
         private BaseView mainView;
 
         public GridControl()
@@ -54,17 +53,6 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        public string DataMember
-        {
-            get { return dataMember; }
-            set
-            {
-                CheckThread();
-                dataMember = value ?? string.Empty;
-                OnDataChanged();
-            }
-        }
-
         public BaseView MainView
         {
             get { return mainView; }
@@ -78,28 +66,18 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        /// <summary>The rows of the data source (a DataSet gives its DataMember table, else its first), or null.</summary>
+        /// <summary>The rows of the data source (a table's default view), or null.</summary>
         internal IList GetList()
         {
-            object source = dataSource;
-            var set = source as DataSet;
-            if (set != null)
-                source = dataMember.Length > 0 ? set.Tables[dataMember] : set.Tables.Count > 0 ? set.Tables[0] : null;
-            var listSource = source as IListSource;
-            if (listSource != null) source = listSource.GetList();
-            return source as IList;
+            var listSource = dataSource as IListSource;
+            return listSource != null ? listSource.GetList() : dataSource as IList;
         }
 
-        /// <summary>The fields of the rows: a typed list's own, else the item type's properties.</summary>
+        /// <summary>The fields of the rows, read from the table's view; none without one.</summary>
         internal PropertyDescriptorCollection GetItemProperties()
         {
-            IList list = GetList();
-            var typed = list as ITypedList;
-            if (typed != null) return typed.GetItemProperties(null);
-            if (list == null) return new PropertyDescriptorCollection(null);
-            if (list.Count > 0 && list[0] != null) return TypeDescriptor.GetProperties(list[0]);
-            var indexer = list.GetType().GetProperty("Item", new[] { typeof(int) });
-            return indexer == null || indexer.PropertyType == typeof(object) ? new PropertyDescriptorCollection(null) : TypeDescriptor.GetProperties(indexer.PropertyType);
+            var typed = GetList() as ITypedList;
+            return typed != null ? typed.GetItemProperties(null) : new PropertyDescriptorCollection(null);
         }
 
         /// <summary>Rebuilds the displayed columns from the main view's visible columns.</summary>
@@ -111,7 +89,6 @@ namespace DevExpress.XtraGrid
             if (view != null)
                 foreach (GridColumn column in view.VisibleColumns)
                     table.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = column.FieldName, HeaderText = column.Caption, Width = column.Width });
-            table.DataMember = dataMember;
             table.DataSource = dataSource;
         }
 
