@@ -19,17 +19,6 @@ namespace DRADEREX.Controls.Panels
             }
         }
 
-        /// <summary>Index of the shown page among the child controls; -1 when there is none.</summary>
-        public int SelectedPageIndex
-        {
-            get { return selectedPage == null ? -1 : Controls.IndexOf(selectedPage); }
-            set
-            {
-                if (value < -1 || value >= Controls.Count) throw new ArgumentOutOfRangeException("value");
-                ShowPage(value < 0 ? null : Controls[value]);
-            }
-        }
-
         private void ShowPage(Control page)
         {
             selectedPage = page;
