@@ -10,15 +10,14 @@ namespace DevExpress.LookAndFeel
 {
     /// <summary>
     /// Application-wide look and feel. UseWindowsXPTheme picks the system renderer for bars
-    /// (otherwise the flat professional one); changes take effect when StyleChanged is raised.
+    /// (otherwise the flat professional one); changes take effect at SetSkinStyle or
+    /// LookAndFeelHelper.ForceDefaultLookAndFeelChanged.
     /// </summary>
     public class UserLookAndFeel
     {
         private static readonly UserLookAndFeel defaultLookAndFeel = new UserLookAndFeel();
 
         public static UserLookAndFeel Default { get { return defaultLookAndFeel; } }
-
-        public event EventHandler StyleChanged;
 
         public string SkinName { get; set; }
         public bool UseWindowsXPTheme { get; set; }
@@ -39,7 +38,6 @@ namespace DevExpress.LookAndFeel
                 var xtraForm = form as XtraForm;
                 if (xtraForm != null) xtraForm.ApplyAppearance();
             }
-            if (StyleChanged != null) StyleChanged(this, EventArgs.Empty);
         }
     }
 

@@ -140,8 +140,6 @@ namespace DevExpress.Utils
         private readonly List<Image> images = new List<Image>();
         private readonly Dictionary<int, string> keys = new Dictionary<int, string>();
 
-        public int Count { get { return images.Count; } }
-
         public Image this[int index]
         {
             get { return index >= 0 && index < images.Count ? images[index] : null; }

@@ -33,7 +33,6 @@ namespace DevExpress.XtraBars
     {
         /// <summary>The image when there is one, else the caption.</summary>
         Standard,
-        Caption,
         CaptionGlyph
     }
 
@@ -234,7 +233,7 @@ namespace DevExpress.XtraBars
             }
         }
 
-        /// <summary>Border style of the item's buttons (drawn by the bar's renderer).</summary>
+        /// <summary>Border style of the item's buttons (kept only: the bar's renderer draws every button alike).</summary>
         public BorderStyles Border { get; set; }
     }
 
@@ -321,7 +320,7 @@ namespace DevExpress.XtraBars
             ToolStripItemAlignment side = IsRight ? ToolStripItemAlignment.Right : ToolStripItemAlignment.Left;
             Button.Alignment = Separator.Alignment = side;
             bool hasImage = Button.ImageIndex >= 0 && Bar.ImageList != null;
-            Button.DisplayStyle = paintStyle == BarItemPaintStyle.Caption || !hasImage ? ToolStripItemDisplayStyle.Text
+            Button.DisplayStyle = !hasImage ? ToolStripItemDisplayStyle.Text
                 : paintStyle == BarItemPaintStyle.CaptionGlyph ? ToolStripItemDisplayStyle.ImageAndText
                 : ToolStripItemDisplayStyle.Image;
         }

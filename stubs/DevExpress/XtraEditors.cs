@@ -31,9 +31,7 @@ namespace DevExpress.XtraEditors
             set
             {
                 borderStyle = value;
-                base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None
-                    : value == BorderStyles.Style3D ? System.Windows.Forms.BorderStyle.Fixed3D
-                    : System.Windows.Forms.BorderStyle.FixedSingle;
+                base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
             }
         }
     }
@@ -143,8 +141,6 @@ namespace DevExpress.XtraEditors.Controls
     {
         Default,
         NoBorder,
-        Simple,
-        Style3D,
         Office2003
     }
 
