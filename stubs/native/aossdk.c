@@ -1,6 +1,6 @@
 /* Stand-in for the personal-data security agent SDK (Lib\Components\AOS\aossdk.dll) that
-   Components/AOS.cs imports. It does no security work: it keeps the state a caller can see
-   (UI mode, sync mode, started or not) and answers each call by that state. */
+   Components/AOS.cs imports. It does no security work: it keeps the modes it is given (UI,
+   sync) and whether it was started, and answers the start and stop calls by that state. */
 #include <stdint.h>
 #include <pthread.h>
 
