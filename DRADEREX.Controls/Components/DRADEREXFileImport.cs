@@ -263,9 +263,9 @@ namespace DRADEREX.Controls.Components
         {
             if (value == null) return DBNull.Value;
             NumericCell number = value as NumericCell;
-            if (number != null && type != typeof(string)) value = number.Value;
+            if (number != null) value = type == typeof(string) ? (object)number.ToString() : number.Value;
 
-            string text = value as string ?? (number != null ? number.ToString() : null);
+            string text = value as string;
             if (text != null)
             {
                 text = text.Trim();
