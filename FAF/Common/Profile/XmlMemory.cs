@@ -81,14 +81,14 @@ namespace FAF.Common.Profile
 
         internal static string ReadEntry(XmlDocument doc, string section, string entry)
         {
-            XmlElement node = FindEntry(doc, section, entry);
+            XmlElement node = FindChild(FindChild(doc.DocumentElement, "section", section), "entry", entry);
             return node == null ? null : node.InnerText;
         }
 
         internal static void WriteEntry(XmlDocument doc, string section, string entry, string value)
         {
-            XmlElement sectionNode = FindSection(doc, section);
-            XmlElement entryNode = FindEntry(doc, section, entry);
+            XmlElement sectionNode = FindChild(doc.DocumentElement, "section", section);
+            XmlElement entryNode = FindChild(sectionNode, "entry", entry);
             if (value == null)
             {
                 if (entryNode != null)
@@ -110,26 +110,18 @@ namespace FAF.Common.Profile
             entryNode.InnerText = value;
         }
 
-        private static XmlElement FindSection(XmlDocument doc, string section)
+        /// <summary>
+        /// The child element of the given tag whose name attribute is name; null when there is
+        /// none or parent is null.
+        /// </summary>
+        private static XmlElement FindChild(XmlElement parent, string tag, string name)
         {
-            foreach (XmlNode node in doc.DocumentElement.ChildNodes)
-            {
-                XmlElement e = node as XmlElement;
-                if (e != null && e.Name == "section" && e.GetAttribute("name") == (section ?? ""))
-                    return e;
-            }
-            return null;
-        }
-
-        private static XmlElement FindEntry(XmlDocument doc, string section, string entry)
-        {
-            XmlElement sectionNode = FindSection(doc, section);
-            if (sectionNode == null)
+            if (parent == null)
                 return null;
-            foreach (XmlNode node in sectionNode.ChildNodes)
+            foreach (XmlNode node in parent.ChildNodes)
             {
                 XmlElement e = node as XmlElement;
-                if (e != null && e.Name == "entry" && e.GetAttribute("name") == (entry ?? ""))
+                if (e != null && e.Name == tag && e.GetAttribute("name") == (name ?? ""))
                     return e;
             }
             return null;
