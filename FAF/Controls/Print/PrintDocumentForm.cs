@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Windows.Forms;
+using FAF.Common.Utility;
 
 namespace FAF.Controls.Print
 {
@@ -32,8 +33,7 @@ namespace FAF.Controls.Print
             }
             else if (control != null && control.Width > 0 && control.Height > 0)
             {
-                _image = new Bitmap(control.Width, control.Height);
-                control.DrawToBitmap(_image, new Rectangle(0, 0, control.Width, control.Height));
+                _image = ImageUtility.DrawToBitmap(control);
                 _ownImage = true;
             }
 
