@@ -39,7 +39,6 @@ namespace FAF.Services
         public DataNew.DataSender SenderNew { get; private set; }
         public string BLSName { get; private set; }
         public GeneralDictionary BLSParams { get; private set; }
-        public GeneralDictionary BLSResult { get; internal set; }
 
         /// <summary>The reply (a DataNew.DataReceiver for a new-client sender); null before the command ran.</summary>
         public Data.DataReceiver Receiver { get; private set; }
@@ -87,7 +86,6 @@ namespace FAF.Services
         {
             _failed = false;
             ResultMessage = string.Empty;
-            BLSResult = null;
             if (Sender != null) Receiver = Sender.CreateReceiver();
             else if (SenderNew != null) Receiver = SenderNew.CreateReceiver();
             else Receiver = new Data.DataReceiver();

@@ -85,7 +85,6 @@ namespace FAF.Service.ServicePool
             param[ServiceCommand.BLSCommandKey] = cmd;
             GeneralDictionary result;
             int ret = I_BLS.Execute(cmd.BLSName, param, out result);
-            cmd.BLSResult = result;
             if (ret < 0)
             {
                 cmd.Fail(null, I_BLS.LastErrorMessage);
