@@ -18,19 +18,13 @@ namespace FAF.Services
         internal string CommType = string.Empty;
         internal string Skid = string.Empty;
         internal string XmlTemplate = string.Empty;
-        internal readonly Dictionary<string, object> Headers = new Dictionary<string, object>();
+        internal readonly GeneralDictionary Headers = new GeneralDictionary();
         internal readonly GeneralDictionary Main = new GeneralDictionary();
         internal readonly Dictionary<string, ArrayList> Sub = new Dictionary<string, ArrayList>();
 
         private static readonly Regex Block = new Regex(@"<!--\s*START_(?<key>\w+)_BLOCK\s*-->(?<body>.*?)<!--\s*END_\k<key>_BLOCK\s*-->", RegexOptions.Singleline);
         private static readonly Regex Placeholder = new Regex(@"\{(?<name>[^{}\s'""<>]+)\}");
         private static readonly Regex Declaration = new Regex(@"<\?xml[^>]*\?>");
-
-        internal object Header(string name)
-        {
-            object value;
-            return Headers.TryGetValue(name, out value) ? value : null;
-        }
 
         internal byte[] ToXml(ServiceCommand cmd, bool withClsId)
         {

@@ -27,7 +27,7 @@ namespace FAF.Services.Data
     {
         public object this[string name]
         {
-            get { return Request.Header(name); }
+            get { return Request.Headers[name]; }
             set { Request.Headers[name] = value; }
         }
     }
@@ -70,7 +70,7 @@ namespace FAF.Services.Data
         /// <summary>A header; names starting with "@" are the session headers. Null when not set.</summary>
         public string this[string name]
         {
-            get { return Request.Header(name) as string; }
+            get { return Request.Headers[name] as string; }
             set { Request.Headers[name] = value; }
         }
 

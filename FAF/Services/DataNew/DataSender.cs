@@ -41,7 +41,7 @@ namespace FAF.Services.DataNew
         /// <summary>A header; names starting with "@" are the session headers. Null when not set.</summary>
         public string this[string name]
         {
-            get { return Request.Header(name) as string; }
+            get { return Request.Headers[name] as string; }
             set { Request.Headers[name] = value; }
         }
 
