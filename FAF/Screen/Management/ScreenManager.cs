@@ -123,7 +123,7 @@ namespace FAF.Screen.Management
 
             Type type;
             ScreenLoadInfo found = FindScreenType(screenCode, out type);
-            if (found != ScreenLoadInfo.Success) return Fail(found, LastErrorMessage);
+            if (found != ScreenLoadInfo.Success) return found;
 
             ScreenBase wait = forWaitScreen || typeof(GScreen).IsAssignableFrom(type) ? null : GetWaitScreen();
             ScreenBase screen;
@@ -286,7 +286,7 @@ namespace FAF.Screen.Management
             return _waitScreen;
         }
 
-        /// <summary>Finds the screen class (see the class comment); sets LastErrorMessage when there is none.</summary>
+        /// <summary>Finds the screen class (see the class comment); a failure goes through Fail.</summary>
         private ScreenLoadInfo FindScreenType(string screenCode, out Type type)
         {
             string name = char.IsLetter(screenCode[0]) || screenCode[0] == '_' ? screenCode : "_" + screenCode;
@@ -303,8 +303,7 @@ namespace FAF.Screen.Management
                 if (!VerifyCodeSign || CodeSign.IsTrusted(assembly.Location)) return ScreenLoadInfo.Success;
 
                 type = null;
-                LastErrorMessage = string.Format("화면 어셈블리 {0}의 코드 서명을 확인할 수 없습니다.", assembly.Location);
-                return ScreenLoadInfo.CodeSignVerifyError;
+                return CodeSignFail(assembly.Location);
             }
 
             string directory = string.IsNullOrEmpty(AssemblyDirectory) ? AppDomain.CurrentDomain.BaseDirectory : AssemblyDirectory;
@@ -337,13 +336,13 @@ namespace FAF.Screen.Management
             }
 
             type = null;
-            if (untrusted != null)
-            {
-                LastErrorMessage = string.Format("화면 어셈블리 {0}의 코드 서명을 확인할 수 없습니다.", untrusted);
-                return ScreenLoadInfo.CodeSignVerifyError;
-            }
-            LastErrorMessage = string.Format("화면 {0}을(를) 찾을 수 없습니다. ({1})", screenCode, typeName);
-            return ScreenLoadInfo.LoadInfoEmpty;
+            if (untrusted != null) return CodeSignFail(untrusted);
+            return Fail(ScreenLoadInfo.LoadInfoEmpty, string.Format("화면 {0}을(를) 찾을 수 없습니다. ({1})", screenCode, typeName));
+        }
+
+        private ScreenLoadInfo CodeSignFail(string path)
+        {
+            return Fail(ScreenLoadInfo.CodeSignVerifyError, string.Format("화면 어셈블리 {0}의 코드 서명을 확인할 수 없습니다.", path));
         }
 
         private static Type ScreenType(Assembly assembly, string typeName)
