@@ -31,8 +31,6 @@ namespace FAF.Common.Profile
             {
                 if (value == null)
                     key.DeleteValue(entry, false);
-                else if (value is int || value is string || value is string[] || value is byte[])
-                    key.SetValue(entry, value);
                 else
                     key.SetValue(entry, ToText(value));
             }
