@@ -8,7 +8,8 @@ dotnet build DRADEREX.sln -nologo -v q
 export MONO_CONFIG="$PWD/stubs/native/build/mono.config"  # maps the native stand-ins
 ./db/start.sh
 # The stand-in for the bank-side server (stubs/BankServer), on loopback for the tests.
-mono stubs/BankServer/bin/Debug/BankServer.exe > /tmp/DRADEREX-bankserver.log 2>&1 &
+banklog=$(mktemp) testlog=$(mktemp)
+mono stubs/BankServer/bin/Debug/BankServer.exe > "$banklog" 2>&1 &
 bank_pid=$!
 trap 'kill "$bank_pid" 2>/dev/null || true' EXIT
 for _ in $(seq 1 100); do
@@ -16,14 +17,14 @@ for _ in $(seq 1 100); do
     kill -0 "$bank_pid" 2>/dev/null || break
     sleep 0.2
 done
-if ! kill -0 "$bank_pid" 2>/dev/null; then cat /tmp/DRADEREX-bankserver.log; echo "BankServer did not start"; exit 1; fi
+if ! kill -0 "$bank_pid" 2>/dev/null; then cat "$banklog"; echo "BankServer did not start"; exit 1; fi
 out=tests/DRADEREX.Tests/bin/Debug
 export MONO_IOMAP=all
 set +e
-( cd "$out" && xvfb-run -a mono xunit.console.exe DRADEREX.Tests.dll -noshadow ) 2>&1 | tee /tmp/DRADEREX-tests.log
+( cd "$out" && xvfb-run -a mono xunit.console.exe DRADEREX.Tests.dll -noshadow ) 2>&1 | tee "$testlog"
 rc=${PIPESTATUS[0]}
 set -e
-summary=$(grep -E "Total: [0-9]+" /tmp/DRADEREX-tests.log | tail -1)
+summary=$(grep -E "Total: [0-9]+" "$testlog" | tail -1)
 total=$(sed -E 's/.*Total: ([0-9]+).*/\1/' <<<"$summary")
 failed=$(sed -E 's/.*Failed: ([0-9]+).*/\1/' <<<"$summary")
 errors=$(sed -E 's/.*Errors: ([0-9]+).*/\1/' <<<"$summary")
