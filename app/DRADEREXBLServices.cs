@@ -23,7 +23,7 @@ namespace DRADEREX.App
         /// <summary>BL services that run the query of their own name with their input; the first table is the result.</summary>
         private static readonly string[] 조회서비스 =
         {
-            "DBS메뉴조회", "DBS업무별메뉴조회", "DBS코드조회", "온라인정보조회", "기업유저목록조회",
+            "DBS메뉴조회", "DBS업무별메뉴조회", "DBS코드조회", "기업유저목록조회",
             "마이메뉴조회", "마이메뉴등록", "마이메뉴수정", "마이메뉴삭제",
             "메뉴설정조회", "메뉴권한수정", "기본메뉴권한수정",
             "기본메뉴권한적재여부", "유저메뉴권한적재여부", "기본메뉴권한적재", "유저메뉴권한적재",
