@@ -25,10 +25,22 @@ namespace DRADEREX.App
         {
             "DBS메뉴조회", "DBS업무별메뉴조회", "DBS코드조회", "기업유저목록조회",
             "마이메뉴조회", "마이메뉴등록", "마이메뉴수정", "마이메뉴삭제",
-            "메뉴설정조회", "메뉴권한수정", "기본메뉴권한수정",
-            "기본메뉴권한적재여부", "유저메뉴권한적재여부", "기본메뉴권한적재", "유저메뉴권한적재",
-            "기본권한메뉴변경여부", "유저권한메뉴변경여부", "기본권한메뉴추가적재", "유저권한메뉴추가적재",
+            "메뉴설정조회", "메뉴권한수정",
+            "유저메뉴권한적재여부", "기본메뉴권한적재", "유저메뉴권한적재",
+            "유저권한메뉴변경여부", "유저권한메뉴추가적재",
             "TrackLogWrite"
+        };
+
+        /// <summary>
+        /// BL services on the company's base menu rights, each with the user query it runs: the base
+        /// rights are the menu_auth rows of the user '기본메뉴'.
+        /// </summary>
+        private static readonly string[][] 기본메뉴서비스 =
+        {
+            new[] { "기본메뉴권한수정", "메뉴권한수정" },
+            new[] { "기본메뉴권한적재여부", "유저메뉴권한적재여부" },
+            new[] { "기본권한메뉴변경여부", "유저권한메뉴변경여부" },
+            new[] { "기본권한메뉴추가적재", "유저권한메뉴추가적재" }
         };
 
         private const string 로그인전문 =
@@ -48,6 +60,12 @@ namespace DRADEREX.App
             {
                 string query = name;
                 bls.Register(name, (IBLService b, GeneralDictionary i, out GeneralDictionary o) => 조회(b, query, i, out o));
+            }
+            foreach (string[] s in 기본메뉴서비스)
+            {
+                string query = s[1];
+                bls.Register(s[0], (IBLService b, GeneralDictionary i, out GeneralDictionary o) =>
+                    조회(b, query, new GeneralDictionary(i) { ["bank_user_id"] = "기본메뉴" }, out o));
             }
             bls.Register("로그인", 로그인);
             bls.Register("세션정보조회", 세션정보조회);

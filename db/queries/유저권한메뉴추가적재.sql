@@ -1,4 +1,5 @@
--- Adds a new menu to the user's rights, as the company's base right has it.
+-- Adds a new menu to the user's rights as the company's base right has it, else allowed
+-- ('기본메뉴': adds the base right, allowed).
 INSERT INTO menu_auth (contract_id, bank_user_id, menu_cd, menu_type_id, auth_yn)
 SELECT @contract_id, @bank_user_id, m.menu_cd, m.menu_type_id, coalesce(b.auth_yn, 'Y')
   FROM sys_menu m

@@ -1,4 +1,4 @@
--- A row when the user's menu rights are loaded.
+-- A row when the user's menu rights are loaded ('기본메뉴': the company's base rights).
 SELECT menu_cd
   FROM menu_auth
  WHERE contract_id = @contract_id

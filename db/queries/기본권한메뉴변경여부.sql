@@ -1,6 +1,0 @@
--- Menus added since the company's base rights were loaded.
-SELECT m.menu_cd, m.menu_type_id
-  FROM sys_menu m
- WHERE NOT EXISTS (SELECT 1 FROM menu_auth a
-                    WHERE a.contract_id = @contract_id AND a.bank_user_id = '기본메뉴' AND a.menu_cd = m.menu_cd)
- ORDER BY m.idx
