@@ -145,8 +145,8 @@ CREATE TABLE track_log (
 );
 
 -- Seed: the company and users the bank-server stand-in knows (stubs/BankServer/seed.sql), the
--- menu tree with the example screen (app/Screens), the company's base menu rights, services
--- and codes.
+-- menu tree with the example screen (app/Screens), services and codes. The company's base menu
+-- rights are loaded by the client at the first login (기본메뉴권한적재).
 INSERT INTO sys_company (contract_id, co_nm, cus_g) VALUES ('DRX0000001', '드라데렉스시험상사(주)', '8');
 
 INSERT INTO online_info (online_info_id, contract_id, user_nm, cert_nm) VALUES
@@ -157,9 +157,6 @@ INSERT INTO sys_menu (menu_cd, menu_cd_pa, idx, product_cd, menu_type_id, menu_n
                       menu_lvl_fr, menu_lvl_to, upmu_cd) VALUES
     ('DXMA0000', '',         1, 'IBC', 'G', '기업관리',    '', '', 1, 100, ''),
     ('DXSA0001', 'DXMA0000', 2, 'IBC', 'U', '이용자 목록', '기업의 이용자와 인증서를 봅니다.', 'scm://DXSA0001', 1, 100, 'DXSA');
-
-INSERT INTO menu_auth (contract_id, bank_user_id, menu_cd, menu_type_id, auth_yn)
-SELECT 'DRX0000001', '기본메뉴', menu_cd, menu_type_id, 'Y' FROM sys_menu;
 
 INSERT INTO sys_service (svc_cd, svc_auth_cd, svc_nm, module_cd) VALUES
     ('INSS0001', '100001', '기업 이용자 관리', 'DXSA0001'),
