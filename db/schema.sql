@@ -11,7 +11,6 @@ CREATE TABLE sys_co_env (
 -- Companies that use the client. 기관기업구분조회 reads cus_g (기관구분; 8: 일반기업).
 CREATE TABLE sys_company (
     contract_id  varchar(20)  PRIMARY KEY,   -- 기업아이디, the bank's contract id
-    co_nm        varchar(100) NOT NULL,
     cus_g        varchar(2)   NOT NULL DEFAULT '8'
 );
 
@@ -147,7 +146,7 @@ CREATE TABLE track_log (
 -- Seed: the company and users the bank-server stand-in knows (stubs/BankServer/seed.sql), the
 -- menu tree with the example screen (app/Screens), services and codes. The company's base menu
 -- rights are loaded by the client at the first login (기본메뉴권한적재).
-INSERT INTO sys_company (contract_id, co_nm, cus_g) VALUES ('DRX0000001', '드라데렉스시험상사(주)', '8');
+INSERT INTO sys_company (contract_id, cus_g) VALUES ('DRX0000001', '8');
 
 INSERT INTO online_info (online_info_id, contract_id, user_nm, cert_nm) VALUES
     ('drxadmin', 'DRX0000001', '김관리', 'cn=드라데렉스시험상사(drxadmin)0001,ou=DRADEREX,ou=corp,o=TestCA,c=kr'),
