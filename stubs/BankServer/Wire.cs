@@ -13,7 +13,7 @@ namespace DRADEREX.BankServer
     /// </summary>
     public class BankRequest
     {
-        public string KeyId, Name, CommType, Skid, ClsId;
+        public string KeyId, CommType, Skid;
         public bool SrUse;
         public readonly Dictionary<string, string> Headers = new Dictionary<string, string>();
         public readonly Dictionary<string, string> Main = new Dictionary<string, string>();
@@ -29,10 +29,8 @@ namespace DRADEREX.BankServer
             BankRequest r = new BankRequest
             {
                 KeyId = root.GetAttribute("keyid"),
-                Name = root.GetAttribute("name"),
                 CommType = root.GetAttribute("commtype"),
                 Skid = root.GetAttribute("skid"),
-                ClsId = root.GetAttribute("clsid"),
                 SrUse = root.GetAttribute("sruse") == "Y",
             };
             foreach (XmlElement h in root.SelectNodes("header")) r.Headers[h.GetAttribute("name")] = h.InnerText;
