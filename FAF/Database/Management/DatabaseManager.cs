@@ -52,6 +52,12 @@ namespace FAF.Database.Management
         public static string DbName { get; set; }
         public static string DbServerIP { get; set; }
         public static string DbServerPort { get; set; }
+        /// <summary>
+        /// The provider factory (assembly-qualified type name with a static Instance field) that
+        /// serves DbType OleDb in place of System.Data.OleDb; empty: System.Data.OleDb. Mono has no
+        /// OLE DB, so there it is the Excel stand-in (stubs/ExcelOleDb).
+        /// </summary>
+        public static string OleDbProviderFactory { get; set; } = Type.GetType("Mono.Runtime") != null ? "DRADEREX.ExcelOleDb.ExcelOleDbFactory, DRADEREX.ExcelOleDb" : null;
 
         public bool ServerMode { get; set; }
         public DatabaseType DbType { get; set; } = DatabaseType.PostgreSQL;
@@ -150,7 +156,10 @@ namespace FAF.Database.Management
             switch (DbType)
             {
                 case DatabaseType.OleDb:
-                    return new OleDbConnection(ConnectionString);
+                    if (string.IsNullOrEmpty(OleDbProviderFactory)) return new OleDbConnection(ConnectionString);
+                    DbConnection conn = ((DbProviderFactory)Type.GetType(OleDbProviderFactory, true).GetField("Instance").GetValue(null)).CreateConnection();
+                    conn.ConnectionString = ConnectionString;
+                    return conn;
                 case DatabaseType.PostgreSQL:
                     if (!string.IsNullOrEmpty(ConnectionString)) return new NpgsqlConnection(ConnectionString);
                     NpgsqlConnectionStringBuilder sb = new NpgsqlConnectionStringBuilder();
@@ -168,7 +177,10 @@ namespace FAF.Database.Management
         private static DbDataAdapter CreateAdapter(DbCommand cmd)
         {
             if (cmd is OleDbCommand) return new OleDbDataAdapter((OleDbCommand)cmd);
-            return new NpgsqlDataAdapter((NpgsqlCommand)cmd);
+            if (cmd is NpgsqlCommand) return new NpgsqlDataAdapter((NpgsqlCommand)cmd);
+            DbDataAdapter adapter = DbProviderFactories.GetFactory(cmd.Connection).CreateDataAdapter();
+            adapter.SelectCommand = cmd;
+            return adapter;
         }
 
         /// <summary>
