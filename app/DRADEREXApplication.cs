@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using FAF.BLService.Base;
+using FAF.BLService.Interface;
 using FAF.Common.Localization;
 using FAF.Screen.Base;
 using FAF.Service.DBService;
@@ -29,6 +30,9 @@ namespace DRADEREX.App
         /// null ends the program like the dialog's cancel.
         /// </summary>
         public Func<LoginInfo> LoginSource { get; set; }
+
+        /// <summary>Milliseconds between the keep-alives sent for the logged-in users (SessionHelper.세션유지).</summary>
+        public static int 세션유지주기 = 5 * 60 * 1000;
 
         /// <summary>
         /// The program runs in the profile's culture (AppCultureCode, Korean by default).
@@ -88,7 +92,9 @@ namespace DRADEREX.App
             DRADEREXMainForm main = new DRADEREXMainForm(this);
             AppMain = main;
             I_BLS.I_SCM.ApplicationMainForm = main;
-            System.Windows.Forms.Application.Run(main);
+            IBLService bls = I_BLS;
+            using (new System.Threading.Timer(delegate { SessionHelper.세션유지(bls); }, null, 세션유지주기, 세션유지주기))
+                System.Windows.Forms.Application.Run(main);
         }
 
         /// <summary>

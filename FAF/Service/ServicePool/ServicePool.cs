@@ -66,7 +66,7 @@ namespace FAF.Service.ServicePool
         /// Sends the command and fills its receiver, then runs its BL service if it names one.
         /// False when the command could not be carried out (see its ResultMessage).
         /// </summary>
-        public bool Request(IServiceCommand command)
+        public virtual bool Request(IServiceCommand command)
         {
             ServiceCommand cmd = command as ServiceCommand;
             if (cmd == null) return false;
