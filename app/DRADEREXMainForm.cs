@@ -2,10 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
+using FAF.Common.Data;
 using FAF.Screen.Base;
 using DRADEREX.Common.Code;
+using DRADEREX.Common.External;
 using DRADEREX.Common.Interface;
+using DRADEREX.Common.Menu;
 using DRADEREX.Common.Screen;
 using DRADEREX.Common.Session;
 
@@ -19,6 +23,10 @@ namespace DRADEREX.App
     {
         private readonly IApplication app;
         private readonly TreeView tvMenu = new TreeView { Name = "tvMenu", Dock = DockStyle.Left, Width = 240 };
+        private const int WM_COPYDATA = 0x004A;
+
+        /// <summary>The ERP command link: the commands an ERP program sends as WM_COPYDATA.</summary>
+        public DRADEREXCommandProtocol CommandProtocol { get; private set; }
 
         public DRADEREXMainForm(IApplication app)
         {
@@ -63,13 +71,13 @@ namespace DRADEREX.App
                 area.ControlAdded += delegate (object s, ControlEventArgs e) { ((Form)e.Control).WindowState = FormWindowState.Maximized; };
         }
 
-        /// <summary>The shown menu rows as a tree, children under menu_cd_pa, in row order.</summary>
+        /// <summary>The shown menu rows the user may open as a tree, children under menu_cd_pa, in row order.</summary>
         private void FillMenu(DataTable menus)
         {
             Dictionary<string, TreeNode> nodes = new Dictionary<string, TreeNode>();
             foreach (DataRow r in menus.Rows)
             {
-                if (r["menu_view_yn"].ToString() != "Y") continue;
+                if (r["menu_view_yn"].ToString() != "Y" || r["권한여부"].ToString() != "Y") continue;
 
                 TreeNode node = new TreeNode(r["menu_nm"].ToString()) { Name = r["menu_cd"].ToString(), Tag = r };
                 TreeNode parent;
@@ -87,15 +95,61 @@ namespace DRADEREX.App
                 app.MenuManager.RunMenu(r["menu_cd"].ToString());
         }
 
-        /// <summary>Runs the menu that a screen asks the main window for.</summary>
+        /// <summary>Logs in anew: the login dialog comes back.</summary>
+        private void 이용자전환()
+        {
+            app.AppRestart = true;
+            Close();
+        }
+
+        /// <summary>
+        /// Runs the menu that a screen asks the main window for (a group is selected and expanded in
+        /// the tree), and logs in anew on a login request.
+        /// </summary>
         protected override void OnSystemRecvScreen(object sender, ScreenEventArgs e)
         {
             base.OnSystemRecvScreen(sender, e);
             if (e.Data.ValueString(DRADEREXCode.화면.이벤트.업무구분) == DRADEREXCode.화면.이벤트.메뉴실행)
             {
                 string menu_cd = e.Data.ValueString("menu_cd");
-                BeginInvoke((MethodInvoker)delegate { app.MenuManager.RunMenu(menu_cd); });
+                BeginInvoke((MethodInvoker)delegate
+                {
+                    TreeNode[] group = tvMenu.Nodes.Find(menu_cd, true);
+                    if (app.MenuManager.RunMenu(menu_cd) != DRADEREXMenuManager.RunMenuInfo.TypeError || group.Length == 0) return;
+                    tvMenu.SelectedNode = group[0];
+                    group[0].Expand();
+                });
             }
+            else if (e.Data.ValueString(DRADEREXCode.화면.이벤트.업무구분) == DRADEREXCode.화면.이벤트.로그인요청)
+                BeginInvoke((MethodInvoker)이용자전환);
+        }
+
+        /// <summary>
+        /// The ERP command link, on this window's handle, with the commands the program can do:
+        /// login and logout (log in anew), run a menu (menu_cd), show and hide this window.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            CommandProtocol = new DRADEREXCommandProtocol(app);
+            CommandProtocol.RegisterCommand(DRADEREXCommandProtocol.COMMAND.INSL로그인, delegate { BeginInvoke((MethodInvoker)이용자전환); return 0; });
+            CommandProtocol.RegisterCommand(DRADEREXCommandProtocol.COMMAND.INSL로그아웃, delegate { BeginInvoke((MethodInvoker)이용자전환); return 0; });
+            CommandProtocol.RegisterCommand(DRADEREXCommandProtocol.COMMAND.INSL메뉴실행,
+                delegate (GeneralDictionary gdParams, GeneralDictionary gdXmlParams) { return (int)app.MenuManager.RunMenu(gdParams.ValueString("menu_cd")); });
+            CommandProtocol.RegisterCommand(DRADEREXCommandProtocol.COMMAND.INSL메인표시, delegate { Show(); Activate(); return 0; });
+            CommandProtocol.RegisterCommand(DRADEREXCommandProtocol.COMMAND.INSL메인숨김, delegate { Hide(); return 0; });
+        }
+
+        /// <summary>Hands the URI of each WM_COPYDATA to the command link.</summary>
+        protected override void WndProc(ref Message m)
+        {
+            if (m.Msg == WM_COPYDATA && CommandProtocol != null)
+            {
+                // COPYDATASTRUCT { dwData, cbData, lpData }: lpData is UTF-16 text with its closing NUL.
+                m.Result = CommandProtocol.RecvIPCMessage(Marshal.PtrToStringUni(Marshal.ReadIntPtr(m.LParam, 2 * IntPtr.Size))) ? (IntPtr)1 : IntPtr.Zero;
+                return;
+            }
+            base.WndProc(ref m);
         }
 
         protected override void OnFormClosing(FormClosingEventArgs e)
