@@ -90,10 +90,11 @@ namespace DRADEREX.Common.Menu {
             if (File.Exists(szRecentFile)) {
                 FileInfo fileInfo = new FileInfo(szRecentFile);
 
-                // A file of 20 bytes or less is treated as holding no entries and is deleted.
+                // A file of 20 bytes or less is treated as holding no entries and is written anew.
                 if (fileInfo.Length <= 20) {
                     xmlRecentMenu.Clear();
                     FileDelete(szRecentFile);
+                    WriteRecentMenuXml(xmlRecentMenu);
                 } else {
                     try {
                         XmlDocument doc = new XmlDocument();
