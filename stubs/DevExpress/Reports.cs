@@ -154,14 +154,20 @@ namespace DevExpress.XtraReports.Native
     public static class XRControlPaint
     {
         /// <summary>
-        /// The control's image with its children, as Windows Forms draws it (both draw methods
-        /// paint the children recursively).
+        /// The control's image with its children (both draw methods paint the children
+        /// recursively; Mono's DrawToBitmap paints the control alone, so its shown children are
+        /// drawn over it, back to front).
         /// </summary>
         public static Image GetControlImage(Control control, WinControlDrawMethod_Utils drawMethod, WinControlImageType_Utils imageType)
         {
             if (control == null) throw new ArgumentNullException("control");
             var bitmap = new Bitmap(Math.Max(1, control.Width), Math.Max(1, control.Height));
             control.DrawToBitmap(bitmap, new Rectangle(Point.Empty, bitmap.Size));
+            if (Type.GetType("Mono.Runtime") != null)
+                using (var g = Graphics.FromImage(bitmap))
+                    for (int i = control.Controls.Count - 1; i >= 0; i--)
+                        if (control.Controls[i].Visible)
+                            using (var child = GetControlImage(control.Controls[i], drawMethod, imageType)) g.DrawImage(child, control.Controls[i].Location);
             return bitmap;
         }
     }
