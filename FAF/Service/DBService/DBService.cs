@@ -1,5 +1,6 @@
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Text;
 using FAF.Common.Data;
 using FAF.Database.Management;
@@ -53,6 +54,27 @@ namespace FAF.Service.DBService
             if (string.IsNullOrEmpty(tableName)) tableName = name;
             for (int i = 0; i < ds.Tables.Count; i++)
                 ds.Tables[i].TableName = i == 0 ? tableName : tableName + i;
+
+            // A result whose first column is "#table" gives one table per value of it, named by
+            // that value, with the other columns.
+            if (ds.Tables.Count == 1 && ds.Tables[0].Columns.Count > 0 && ds.Tables[0].Columns[0].ColumnName == "#table")
+            {
+                DataTable all = ds.Tables[0];
+                ds.Tables.Clear();
+                foreach (DataRow r in all.Rows)
+                {
+                    string table = r[0].ToString();
+                    if (!ds.Tables.Contains(table))
+                    {
+                        DataTable part = all.Clone();
+                        part.Columns.RemoveAt(0);
+                        part.TableName = table;
+                        ds.Tables.Add(part);
+                    }
+                    ds.Tables[table].Rows.Add(r.ItemArray.Skip(1).ToArray());
+                }
+                ds.AcceptChanges();
+            }
             return 0;
         }
 
