@@ -67,7 +67,7 @@ namespace DevExpress.XtraEditors
                 layout.Controls.Add(new PictureBox { Image = image.ToBitmap(), SizeMode = PictureBoxSizeMode.AutoSize, Margin = new Padding(0, 0, 12, 0) }, 0, 0);
             layout.Controls.Add(new Label { Text = text ?? string.Empty, AutoSize = true, MaximumSize = new Size(480, 0), Margin = new Padding(0, 4, 0, 12) }, 1, 0);
 
-            var buttonPanel = new FlowLayoutPanel { AutoSize = true, FlowDirection = FlowDirection.RightToLeft, Anchor = AnchorStyles.Right };
+            var buttonPanel = new FlowLayoutPanel { AutoSize = true, FlowDirection = FlowDirection.RightToLeft, WrapContents = false, Anchor = AnchorStyles.Right };
             DialogResult[] results = Results(buttons);
             Button[] created = new Button[results.Length];
             for (int i = results.Length - 1; i >= 0; i--)
@@ -75,8 +75,7 @@ namespace DevExpress.XtraEditors
                 created[i] = new Button { Text = ButtonCaption(results[i]), DialogResult = results[i], AutoSize = true, MinimumSize = new Size(80, 26) };
                 buttonPanel.Controls.Add(created[i]);
             }
-            layout.Controls.Add(buttonPanel, 0, 1);
-            layout.SetColumnSpan(buttonPanel, 2);
+            layout.Controls.Add(buttonPanel, 1, 1);
             Controls.Add(layout);
 
             int defaultIndex = defaultButton == MessageBoxDefaultButton.Button3 ? 2 : defaultButton == MessageBoxDefaultButton.Button2 ? 1 : 0;
