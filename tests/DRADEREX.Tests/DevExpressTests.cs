@@ -35,7 +35,7 @@ namespace DRADEREX.Tests
             Assert.Equal("취소(&C)", cancel);
         }
 
-        private static System.Collections.Generic.IEnumerable<Button> Buttons(Control parent)
+        internal static System.Collections.Generic.IEnumerable<Button> Buttons(Control parent)
         {
             foreach (Control c in parent.Controls)
             {
