@@ -42,6 +42,14 @@ CREATE TABLE bank.bank_user (
     two_ch_tel    varchar(20)  NOT NULL DEFAULT ''
 );
 
+-- Certificates issued to the users (the test set that stubs/LocalAgent/make-certs.sh makes): the
+-- subject, least significant first as the NPKI folder is named, and the serial in decimal.
+CREATE TABLE bank.user_cert (
+    subject     varchar(200) PRIMARY KEY,
+    user_id     varchar(20)  NOT NULL REFERENCES bank.bank_user,
+    cert_serial varchar(20)  NOT NULL
+);
+
 -- Services a company has joined (R_CIB000040_1: 메뉴코드, 메뉴권한, FILLER).
 CREATE TABLE bank.service_right (
     contract_id  varchar(20) NOT NULL REFERENCES bank.company,
@@ -174,6 +182,11 @@ VALUES
     ('drxuser', 'DRX0000001', 'user!2026', '이사용',
      'cn=드라데렉스시험상사(drxuser)0002,ou=DRADEREX,ou=corp,o=TestCA,c=kr', '000000067890',
      '1', '0', '0', '', '', '10000000', '50000000', '5000.00', '20000.00');
+
+INSERT INTO bank.user_cert (subject, user_id, cert_serial) VALUES
+    ('cn=드라데렉스시험상사(drxadmin)0001,ou=DRADEREX,ou=corporation,o=TestCA,c=kr', 'drxadmin', '12345'),
+    ('cn=이사용(drxuser)0002,ou=personal,o=TestCA,c=kr', 'drxuser', '67890'),
+    ('cn=드라데렉스시험상사(drxuser)0003,ou=DRADEREX,ou=corporation,o=TestCA,c=kr', 'drxuser', '67891');
 
 INSERT INTO bank.service_right (contract_id, service_cd, reg_auth, verify_auth) VALUES
     ('DRX0000001', 'INSS0001', '1', '0'),
