@@ -1,5 +1,6 @@
 #!/usr/bin/env bash
-# Builds every project, starts the database and the bank-server stand-in, and runs all tests
+# Builds every project, starts the database, the bank-server and local-agent stand-ins (with the
+# test certificate set), and runs all tests
 # under Mono; prints "N passed, N failed" last.
 set -euo pipefail
 cd "$(dirname "$0")"
@@ -11,13 +12,24 @@ export MONO_CONFIG="$PWD/stubs/native/build/mono.config"  # maps the native stan
 banklog=$(mktemp) testlog=$(mktemp)
 mono stubs/BankServer/bin/Debug/BankServer.exe > "$banklog" 2>&1 &
 bank_pid=$!
-trap 'kill "$bank_pid" 2>/dev/null || true' EXIT
+# The stand-in for the local agent (stubs/LocalAgent), with the test certificates it lists.
+npki=$(mktemp -d) agentlog=$(mktemp)
+./stubs/LocalAgent/make-certs.sh "$npki" > /dev/null
+MONO_IOMAP=all mono stubs/LocalAgent/bin/Debug/LocalAgent.exe --npki "$npki" > "$agentlog" 2>&1 &
+agent_pid=$!
+trap 'kill "$bank_pid" "$agent_pid" 2>/dev/null || true' EXIT
 for _ in $(seq 1 100); do
     curl -sf -o /dev/null http://127.0.0.1:7901/app/sys/cmsBankCode.xml && break
     kill -0 "$bank_pid" 2>/dev/null || break
     sleep 0.2
 done
 if ! kill -0 "$bank_pid" 2>/dev/null; then cat "$banklog"; echo "BankServer did not start"; exit 1; fi
+for _ in $(seq 1 100); do
+    curl -sf -o /dev/null http://127.0.0.1:7005/signalr/ping && break
+    kill -0 "$agent_pid" 2>/dev/null || break
+    sleep 0.2
+done
+if ! kill -0 "$agent_pid" 2>/dev/null; then cat "$agentlog"; echo "LocalAgent did not start"; exit 1; fi
 out=tests/DRADEREX.Tests/bin/Debug
 export MONO_IOMAP=all
 set +e
