@@ -1,0 +1,89 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Net.NetworkInformation;
+using DRADEREX.App;
+using DRADEREX.Common.Application;
+using DRADEREX.Common.Cert;
+using DRADEREX.Common.Login;
+using DRADEREX.Common.Session;
+using FAF.Crypto.Cert;
+using FAF.Database.Management;
+using Xunit;
+
+namespace DRADEREX.Tests
+{
+    /// <summary>
+    /// SignalService's calls to the local-agent stand-in that test.sh starts (stubs/LocalAgent,
+    /// with the certificate set of make-certs.sh), on the profile of the test run.
+    /// </summary>
+    [Collection("Culture")]
+    public class LocalAgentTests
+    {
+        private const string CertPassword = "drxcert!2026";
+
+        /// <summary>The client's start with a login and no main window; keeps the logged-in session.</summary>
+        private class LoginOnly : DRADEREXApplication
+        {
+            public int Result = -99;
+            public SessionUser Session;
+
+            protected override void ExecuteBLService()
+            {
+                Result = Login(new LoginInfo { LoginType = "1", UID = "drxuser", UserID = "drxuser", UserPwd = "user!2026" });
+                Session = SessionHelper.ActiveUserSession(I_BLS.I_SSM);
+            }
+        }
+
+        [Fact]
+        public void Login_StoresThisMachinesMacAddressInTheSession()
+        {
+            // AppRestart: another start in this process (as at a user switch) passes the single-instance check.
+            LoginOnly app = new LoginOnly { AppSlientMode = true, AppRestart = true };
+            app.Execute();
+
+            Assert.True(app.Result == 0, app.LastErrorMessage);
+            // One of this machine's MACs; "" only where it has none (a network namespace with only lo).
+            Assert.Contains(app.Session.SERVER_MAC_ADDR, NetworkInterface.GetAllNetworkInterfaces()
+                .Select(n => n.GetPhysicalAddress().ToString()).Where(a => a.Length > 0).DefaultIfEmpty(""));
+        }
+
+        [Fact]
+        public void CertManager_ListsTheAgentsCertificates_AndChecksTheKeysPassword()
+        {
+            DataTable list = CertManager.GetCertList();
+            Assert.Equal(3, list.Rows.Count);
+            DataRow expired = list.Select("인증서명 = '드라데렉스시험상사(drxuser)0003'").Single();
+            Assert.True(string.CompareOrdinal(expired["만료일"].ToString(), DateTime.Today.ToString("yyyyMMdd")) < 0);
+            Assert.Equal("TestCA", expired["발급기관"]);
+
+            // The personal certificate only for a personal list; the corporate one opens with its password.
+            Assert.Equal("개인", CertManager.GetCertList(CertType.PersonalSign).Rows.Cast<DataRow>().Single()["인증서구분"]);
+            CertInfo admin = CertManager.FindCert(CertType.Organization, "드라데렉스시험상사(drxadmin)0001");
+            Assert.True(CertManager.VerifyPassword(admin, CertPassword));
+            Assert.False(CertManager.VerifyPassword(admin, "wrong!2026"));
+        }
+
+        [Fact]
+        public void ExecuteReader_GivesTheRows_OrTheColumnsOfAnEmptyResult_OrTheDatabasesError()
+        {
+            DatabaseManager dbm = new DatabaseManager
+            {
+                ConnectionString = string.Format("Host={0};Port={1};Database={2};Username={3}",
+                    Configuration.DbServerIp, Configuration.DbServerPort, Configuration.DbCatalog, Configuration.DbUserId)
+            };
+            const string query = "SELECT online_info_id, user_nm FROM online_info WHERE contract_id = '{0}' ORDER BY 1";
+            DataSet ds;
+
+            Assert.Equal(0, SignalService.ExecuteReader(dbm, string.Format(query, "DRX0000001"), out ds));
+            Assert.Equal(new[] { "drxadmin", "drxuser" }, ds.Tables[0].Rows.Cast<DataRow>().Select(r => r["online_info_id"]));
+
+            Assert.Equal(0, SignalService.ExecuteReader(dbm, string.Format(query, "NONE"), out ds));
+            Assert.Empty(ds.Tables[0].Rows);
+            Assert.True(ds.Tables[0].Columns.Contains("user_nm"));
+
+            Assert.Equal(-1, SignalService.ExecuteReader(dbm, "SELECT no_such_column FROM online_info", out ds));
+            Assert.Contains("no_such_column", SignalService.LastErrorMessage);
+        }
+    }
+}
