@@ -31,7 +31,7 @@ namespace FAF.Screen.Management
     /// again. A new FScreen whose GetScreenAuthority_F() is false is disposed; else it opens as an
     /// MDI child of ApplicationMainForm when that is an MDI container, otherwise as a window. A
     /// DScreen is shown modal and its DialogResult goes to the result. A GScreen is created with
-    /// TopLevel false and not shown: the caller sets its Parent. Other ScreenBase classes open as
+    /// TopLevel false and made visible: it shows once the caller sets its Parent. Other ScreenBase classes open as
     /// windows. The wait screen (CreateWaitScreen) is shown while a screen other than a GScreen
     /// is created. Open screens are tracked until they are closed or disposed.
     /// </summary>
@@ -191,6 +191,7 @@ namespace FAF.Screen.Management
             else if (screen is GScreen)
             {
                 screen.TopLevel = false;
+                screen.Visible = true;
             }
             else
             {
