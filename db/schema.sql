@@ -169,3 +169,21 @@ INSERT INTO sys_code (cd_type_id, cd_key, cd_nm_ko, cd_nm_en, sort_no) VALUES
     ('USE_YN', 'N', '미사용', 'Not in use', 2),
     ('SINGLE_MULTI', '0', '단독', 'Single', 1),
     ('SINGLE_MULTI', '1', '다단계', 'Multi-level', 2);
+-- The product combos' code tables (app/CGCO0004, CGCO0005): guarantee-insurance products (A037),
+-- insurers (33) and the electronic-settlement products (전자결제.거래구분).
+INSERT INTO sys_code (cd_type_id, cd_key, cd_nm_ko, cd_nm_en, sort_no) VALUES
+    ('A037', '01', '계약이행보증보험', 'Performance bond', 1),
+    ('A037', '02', '하자보수보증보험', 'Maintenance bond', 2),
+    ('A037', '03', '지급보증보험', 'Payment bond', 3),
+    ('33', '01', '드라데렉스보증(주)', 'DRADEREX Guarantee', 1),
+    ('33', '02', '시험보증보험(주)', 'Test Guarantee Insurance', 2),
+    ('전자결제.거래구분', '01', '전자방식외담대', 'Electronic receivables loan', 1),
+    ('전자결제.거래구분', '02', '구매론', 'Purchase loan', 2),
+    ('전자결제.거래구분', '03', 'B2B구매론', 'B2B purchase loan', 3),
+    ('전자결제.거래구분', '04', '판매론', 'Sales loan', 4),
+    ('전자결제.거래구분', '06', '구매팩토링', 'Purchase factoring', 5),
+    ('전자결제.거래구분', '20', '동반성장론(구매)', 'Partnership loan (purchase)', 6),
+    ('전자결제.거래구분', '21', '전자채권', 'Electronic bond', 7),
+    ('전자결제.거래구분', '41', '전자어음', 'Electronic bill', 8),
+    ('전자결제.거래구분', '60', '동반외담대(판매)', 'Partnership receivables loan (sales)', 9),
+    ('전자결제.거래구분', '61', '동반성장론(판매)', 'Partnership loan (sales)', 10);
