@@ -182,9 +182,9 @@ namespace AMSSHB.Screen
             dr[name] = value;
         }
 
+        /// <summary>Lays the rows out again to the parent's new size (the control fills it).</summary>
         public void changeSize()
         {
-            if (Parent != null) Width = Parent.ClientSize.Width;
             PerformLayout();
         }
     }
