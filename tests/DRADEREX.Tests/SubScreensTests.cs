@@ -7,11 +7,13 @@ using System.Windows.Forms;
 using AMSSHB.Screen;
 using DevExpress.XtraLayout;
 using DRADEREX.App;
+using DRADEREX.Common.Cert;
 using DRADEREX.Common.Interface;
 using DRADEREX.Common.Menu;
 using DRADEREX.Common.Screen;
 using DRADEREX.Common.Session;
 using FAF.Common.Data;
+using FAF.Crypto.Cert;
 using FAF.Screen.Base;
 using Xunit;
 
@@ -165,7 +167,7 @@ namespace DRADEREX.Tests
         }
 
         [Fact]
-        public void TheSubScreensOfAFrameScreen_AskAndEncryptTheVerification_ListTheCodeTables_AndReadTheSession()
+        public void TheSubScreensOfAFrameScreen_CheckTheCertificatePassword_AskAndEncryptTheVerification_ListTheCodeTables_AndReadTheSession()
         {
             DRADEREXApplication app = new ClientProgramTests.Client();
             Login(app, "drxuser", "user!2026");
@@ -177,6 +179,17 @@ namespace DRADEREX.Tests
                 ISHBTRVerifyInfo verify = f.인증();
                 Assert.False(verify.isValidation());
                 Assert.Equal("인증서 비밀번호를 입력하십시오.", verify.LastErrorMessage);
+                // The password opens the session user's certificate at the local agent.
+                CertInfo cert = CertManager.FindCert(CertType.PersonalSign, "이사용(drxuser)0002");
+                SessionUser su = SessionHelper.ActiveUserSession(app.I_BLS.I_SSM);
+                su.RALDATEC.인증서명 = cert.CertName;
+                su.RALDATEC.인증서경로 = cert.CertDir;
+                Control password = ((Control)verify).Controls.Find("txt인증서비밀번호", true)[0];
+                password.Text = "wrong!2026";
+                Assert.False(verify.isValidation());
+                Assert.Equal("인증서 비밀번호가 일치하지 않습니다.", verify.LastErrorMessage);
+                password.Text = "drxcert!2026";
+                Assert.True(verify.isValidation(), verify.LastErrorMessage);
                 GeneralDictionary gd = new GeneralDictionary();
                 Assert.False(verify.이용자비밀번호E2E(gd, "pwd"));
                 verify.UserPassword = "1234";
