@@ -149,8 +149,8 @@ CREATE TABLE track_log (
 INSERT INTO sys_company (contract_id, cus_g) VALUES ('DRX0000001', '8');
 
 INSERT INTO online_info (online_info_id, contract_id, user_nm, cert_nm) VALUES
-    ('drxadmin', 'DRX0000001', '김관리', 'cn=드라데렉스시험상사(drxadmin)0001,ou=DRADEREX,ou=corp,o=TestCA,c=kr'),
-    ('drxuser',  'DRX0000001', '이사용', 'cn=드라데렉스시험상사(drxuser)0002,ou=DRADEREX,ou=corp,o=TestCA,c=kr');
+    ('drxadmin', 'DRX0000001', '김관리', 'cn=드라데렉스시험상사(drxadmin)0001,ou=DRADEREX,ou=corporation,o=TestCA,c=kr'),
+    ('drxuser',  'DRX0000001', '이사용', 'cn=이사용(drxuser)0002,ou=personal,o=TestCA,c=kr');
 
 INSERT INTO sys_menu (menu_cd, menu_cd_pa, idx, product_cd, menu_type_id, menu_nm, menu_desc, menu_uri,
                       menu_lvl_fr, menu_lvl_to, upmu_cd) VALUES

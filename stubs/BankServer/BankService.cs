@@ -11,6 +11,8 @@ using System.IO;
 using System.Text;
 using System.Xml;
 using Npgsql;
+using Org.BouncyCastle.Cms;
+using Org.BouncyCastle.X509;
 
 namespace DRADEREX.BankServer
 {
@@ -105,9 +107,11 @@ namespace DRADEREX.BankServer
         //    The server reads the values from the body.
         //  - new client (FAF.Services.DataNew.RALDATECDataSender): COMMTYPE "JEONMUN", MAIN
         //    trxCd = "CSBZA0100M10" and the same four MAIN fields.
-        // 로그인유형 (LoginInfo.LoginType): "0" certificate: the user whose certificate name is
-        // 인증서명 (and whose id is 이용자아이디 when one is given); "1" id and password:
-        // 이용자아이디 and 이용자비밀번호 must match.
+        // 로그인유형 (LoginInfo.LoginType): "0" certificate: the user of the certificate whose
+        // subject is 인증서명 (bank.user_cert; the user 이용자아이디 when one is given), and
+        // 서명데이터 must be a PKCS#7 signed-data that the certificate of that serial signed and
+        // that is valid today; "1" id and password: 이용자아이디 and 이용자비밀번호 must match.
+        // Both forms carry 서명데이터 too (MAIN field, or <서명데이터> in the old template).
         // Reply: code 801, sessionkey = the new session key (changesession "N"), and the tables
         // R_CIB000040 (one row) and R_CIB000040_1 .. _10 that SessionRALDATEC.BuildLoginInfo
         // reads (_3, _4, _7, _8 are sent empty). Refused: code 901 and the reason.
@@ -115,14 +119,16 @@ namespace DRADEREX.BankServer
         {
             string type = field("로그인유형"), uid = field("이용자아이디"), cert = field("인증서명");
             if (type != "0" && type != "1") return BankReply.Error("901", "알 수 없는 로그인유형입니다: " + type);
-            BankTable user = Query(conn, "user",
-                "SELECT user_id, password, cert_nm FROM bank.bank_user " +
-                "WHERE user_id = @uid OR (@uid = '' AND cert_nm = @cert)", "uid", uid, "cert", cert);
+            BankTable user = type == "0"
+                ? Query(conn, "user", "SELECT user_id, cert_serial FROM bank.user_cert WHERE subject = @cert", "cert", cert)
+                : Query(conn, "user", "SELECT user_id, password FROM bank.bank_user WHERE user_id = @uid", "uid", uid);
 
             if (user.Rows.Count == 0)
-                return BankReply.Error("901", uid.Length == 0 ? "등록되지 않은 인증서입니다." : "등록되지 않은 이용자입니다: " + uid);
+                return BankReply.Error("901", type == "0" ? "등록되지 않은 인증서입니다." : "등록되지 않은 이용자입니다: " + uid);
             string[] u = user.Rows[0];
-            if (type == "0" && u[2] != cert) return BankReply.Error("901", "이용자에게 등록된 인증서가 아닙니다.");
+            if (type == "0" && uid.Length > 0 && uid != u[0]) return BankReply.Error("901", "이용자에게 등록된 인증서가 아닙니다.");
+            string refusal = type == "0" ? CertRefusal(field("서명데이터"), u[1]) : null;
+            if (refusal != null) return BankReply.Error("901", refusal);
             if (type == "1" && u[1] != field("이용자비밀번호")) return BankReply.Error("901", "이용자 비밀번호가 일치하지 않습니다.");
 
             string key = Guid.NewGuid().ToString("N").ToUpperInvariant();
@@ -170,6 +176,30 @@ namespace DRADEREX.BankServer
                 "SELECT aff_no AS \"관계사번호\", aff_gbn AS \"관계사구분\", country AS \"국가코드\", name_ko AS \"관계사명국문\", " +
                 "name_en AS \"관계사명영문\" FROM bank.affiliate WHERE contract_id = @cid ORDER BY aff_no", "cid", cid));
             return reply;
+        }
+
+        /// <summary>
+        /// Why the signed data (base64 PKCS#7 with the signer's certificate) does not prove the
+        /// certificate of the serial (decimal) today; null when it does.
+        /// </summary>
+        private static string CertRefusal(string signed, string serial)
+        {
+            try
+            {
+                CmsSignedData data = new CmsSignedData(Convert.FromBase64String(signed));
+                foreach (SignerInformation signer in data.GetSignerInfos().GetSigners())
+                    foreach (X509Certificate c in data.GetCertificates("Collection").GetMatches(signer.SignerID))
+                    {
+                        if (c.SerialNumber.ToString() != serial) return "등록되지 않은 인증서입니다.";
+                        if (!signer.Verify(c)) break;
+                        return c.IsValidNow ? null : "유효기간이 지난 인증서입니다.";
+                    }
+            }
+            catch (Exception)
+            {
+                // not base64, or no PKCS#7 signed-data
+            }
+            return "서명이 올바르지 않습니다.";
         }
 
         /// <summary>R_CIB000040: the user's and company's login row; COM_TRAN_DATE is today.</summary>

@@ -19,13 +19,13 @@ CREATE TABLE bank.company (
     fee_overdue   char(1)      NOT NULL DEFAULT 'N'
 );
 
--- Users of the companies: login by id and password, or by certificate name.
+-- Users of the companies: login by id and password, or by a certificate of bank.user_cert.
 CREATE TABLE bank.bank_user (
     user_id       varchar(20)  PRIMARY KEY,
     contract_id   varchar(20)  NOT NULL REFERENCES bank.company,
     password      varchar(50)  NOT NULL,
     user_name     varchar(50)  NOT NULL,
-    cert_nm       varchar(200) NOT NULL UNIQUE,
+    cert_nm       varchar(200) NOT NULL UNIQUE,   -- subject of the user's current certificate
     cert_serial   varchar(20)  NOT NULL,      -- 12 digits: decimal serial
     single_multi  char(1)      NOT NULL,      -- 0 단독, 1 다단계
     master_gbn    char(1)      NOT NULL,      -- 보안관리자 1
@@ -177,10 +177,10 @@ INSERT INTO bank.bank_user (user_id, contract_id, password, user_name, cert_nm, 
                             master_gbn, approver_gbn, otp_type, otp_no, once_limit, day_limit, fx_once_limit, fx_day_limit)
 VALUES
     ('drxadmin', 'DRX0000001', 'admin!2026', '김관리',
-     'cn=드라데렉스시험상사(drxadmin)0001,ou=DRADEREX,ou=corp,o=TestCA,c=kr', '000000012345',
+     'cn=드라데렉스시험상사(drxadmin)0001,ou=DRADEREX,ou=corporation,o=TestCA,c=kr', '000000012345',
      '0', '1', '1', '1', '90001234', '100000000', '500000000', '50000.00', '200000.00'),
     ('drxuser', 'DRX0000001', 'user!2026', '이사용',
-     'cn=드라데렉스시험상사(drxuser)0002,ou=DRADEREX,ou=corp,o=TestCA,c=kr', '000000067890',
+     'cn=이사용(drxuser)0002,ou=personal,o=TestCA,c=kr', '000000067890',
      '1', '0', '0', '', '', '10000000', '50000000', '5000.00', '20000.00');
 
 INSERT INTO bank.user_cert (subject, user_id, cert_serial) VALUES
