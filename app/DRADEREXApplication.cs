@@ -35,10 +35,12 @@ namespace DRADEREX.App
         public static int 세션유지주기 = 5 * 60 * 1000;
 
         /// <summary>
-        /// The program runs in the profile's culture (AppCultureCode, Korean by default).
+        /// The program runs in the profile's culture (AppCultureCode, Korean by default) and mode
+        /// (test mode: a login keeps the certificate it is given).
         /// </summary>
         public override void Initialize()
         {
+            Configuration.APP_MODE_TEST = Configuration.IsAppModeTest;
             Localizer.ActiveCultureInfo = new CultureInfo(Configuration.AppCultureCode);
             base.Initialize();
         }

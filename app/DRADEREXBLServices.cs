@@ -1,4 +1,5 @@
 using System.Data;
+using System.IO;
 using FAF.BLService.Base;
 using FAF.BLService.Interface;
 using FAF.Common.Data;
@@ -51,6 +52,7 @@ namespace DRADEREX.App
             "<이용자아이디 value='{이용자아이디}'/>\n" +
             "<이용자비밀번호 value='{이용자비밀번호}'/>\n" +
             "<인증서명 value='{인증서명}'/>\n" +
+            "<서명데이터 value='{서명데이터}'/>\n" +
             "</S_CIB000040>\n" +
             "<!-- END_MAIN_BLOCK -->";
 
@@ -103,6 +105,9 @@ namespace DRADEREX.App
         /// In: 로그인정보 (LoginInfo) or 로그인유형 and UID, CertInfo, 관계사여부. Logs in at the bank
         /// server (the old service form, or the new one when Configuration.SRUeseYn), builds the
         /// session from the reply and registers it (made active unless it is an affiliate's).
+        /// 로그인유형 "0" (the default) logs in by certificate: the one of CertInfo when it has its
+        /// folder and password, else the one picked in the certificate dialog; the command carries
+        /// its subject and data signed with its key.
         /// Out: 로그인여부 Y/N, 사용자세션.
         /// </summary>
         private static int 로그인(IBLService bls, GeneralDictionary inValue, out GeneralDictionary outValue)
@@ -115,6 +120,25 @@ namespace DRADEREX.App
             bool 관계사 = true.Equals(inValue.ValueObject("관계사여부"));
             string 유형 = login != null ? login.LoginType : inValue.ValueString("로그인유형");
             if (string.IsNullOrEmpty(유형)) 유형 = "0";
+
+            string 서명 = string.Empty;
+            if (유형 == "0")
+            {
+                if (cert == null || string.IsNullOrEmpty(cert.CertDir) || string.IsNullOrEmpty(cert.CertPwd)) cert = DRADEREXCertForm.Ask(cert);
+                if (cert == null)
+                {
+                    outValue[BLService.ErrorMessageKey] = "인증서 선택이 취소되었습니다.";
+                    return -1;
+                }
+                // An NPKI folder is named by the subject of its certificate (cn=...,ou=...,o=...,c=kr).
+                cert.CertName = Path.GetFileName(cert.CertDir);
+                서명 = SignalService.RequestSignData(cert.CertDir, cert.CertPwd, "https://" + Configuration.TimeJspUrl, "", cert.CertName);
+                if (string.IsNullOrEmpty(서명) || 서명.Contains("오류:"))
+                {
+                    outValue[BLService.ErrorMessageKey] = 서명;
+                    return -1;
+                }
+            }
 
             SessionUser su = new SessionUser(bls);
             su.RALDATEC.관계사여부 = 관계사;
@@ -146,6 +170,7 @@ namespace DRADEREX.App
             main["이용자아이디"] = login != null && login.UserID.Length > 0 ? login.UserID : inValue.ValueString("UID");
             main["이용자비밀번호"] = login != null ? login.UserPwd : string.Empty;
             main["인증서명"] = su.RALDATEC.인증서명;
+            main["서명데이터"] = 서명;
 
             string error = 전송(bls, cmd);
             if (error != null)

@@ -4,7 +4,8 @@ using DRADEREX.Common.Login;
 namespace DRADEREX.App
 {
     /// <summary>
-    /// The login dialog: the user id and password that the bank checks (LoginInfo.LoginType "1").
+    /// The login dialog: the user id and password that the bank checks (LoginInfo.LoginType "1"),
+    /// or a certificate login (LoginType "0": the certificate dialog asks which).
     /// </summary>
     public class DRADEREXLoginForm : Form
     {
@@ -22,9 +23,11 @@ namespace DRADEREX.App
             Padding = new Padding(12);
 
             Button btnLogin = new Button { Name = "btnLogin", Text = "로그인", DialogResult = DialogResult.OK };
+            Button btnCertLogin = new Button { Name = "btnCertLogin", Text = "인증서 로그인", AutoSize = true, DialogResult = DialogResult.Yes };
             Button btnCancel = new Button { Name = "btnCancel", Text = "취소", DialogResult = DialogResult.Cancel };
             FlowLayoutPanel buttons = new FlowLayoutPanel { AutoSize = true, FlowDirection = FlowDirection.RightToLeft, Dock = DockStyle.Fill };
             buttons.Controls.Add(btnCancel);
+            buttons.Controls.Add(btnCertLogin);
             buttons.Controls.Add(btnLogin);
 
             TableLayoutPanel layout = new TableLayoutPanel { AutoSize = true, ColumnCount = 2, Dock = DockStyle.Fill };
@@ -47,10 +50,11 @@ namespace DRADEREX.App
         {
             using (DRADEREXLoginForm form = new DRADEREXLoginForm(title))
             {
-                if (form.ShowDialog() != DialogResult.OK) return null;
+                DialogResult result = form.ShowDialog();
+                if (result != DialogResult.OK && result != DialogResult.Yes) return null;
 
                 LoginInfo login = new LoginInfo();
-                login.LoginType = "1";
+                login.LoginType = result == DialogResult.Yes ? "0" : "1";
                 login.UID = login.UserID = form.txtUserId.Text.Trim();
                 login.UserPwd = form.txtPassword.Text;
                 return login;
