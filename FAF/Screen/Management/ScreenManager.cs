@@ -178,6 +178,12 @@ namespace FAF.Screen.Management
                 result.ScreenBase = null;
                 return Fail(ScreenLoadInfo.ScreenCreateError, CreateErrorMessage(code, ex));
             }
+            // A dialog closed other than with OK declined the call: no error to report.
+            if (screen is DScreen && result.DialogResult != DialogResult.OK)
+            {
+                LastErrorMessage = string.Format("화면 {0}이(가) 확인 없이 닫혔습니다.", code);
+                return ScreenLoadInfo.NotPermittedError;
+            }
             return ScreenLoadInfo.Success;
         }
 
