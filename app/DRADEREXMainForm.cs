@@ -9,6 +9,7 @@ using FAF.Screen.Base;
 using DRADEREX.Common.Code;
 using DRADEREX.Common.External;
 using DRADEREX.Common.Interface;
+using DRADEREX.Common.Login;
 using DRADEREX.Common.Menu;
 using DRADEREX.Common.Screen;
 using DRADEREX.Common.Session;
@@ -104,12 +105,15 @@ namespace DRADEREX.App
 
         /// <summary>
         /// Runs the menu that a screen asks the main window for (a group is selected and expanded in
-        /// the tree), and logs in anew on a login request.
+        /// the tree), logs in by certificate on a (certificate) login request (the certificate
+        /// dialog asks which; the new session is the active one), and logs in anew on a logout
+        /// request.
         /// </summary>
         protected override void OnSystemRecvScreen(object sender, ScreenEventArgs e)
         {
             base.OnSystemRecvScreen(sender, e);
-            if (e.Data.ValueString(DRADEREXCode.화면.이벤트.업무구분) == DRADEREXCode.화면.이벤트.메뉴실행)
+            string 업무 = e.Data.ValueString(DRADEREXCode.화면.이벤트.업무구분);
+            if (업무 == DRADEREXCode.화면.이벤트.메뉴실행)
             {
                 string menu_cd = e.Data.ValueString("menu_cd");
                 BeginInvoke((MethodInvoker)delegate
@@ -120,7 +124,11 @@ namespace DRADEREX.App
                     group[0].Expand();
                 });
             }
-            else if (e.Data.ValueString(DRADEREXCode.화면.이벤트.업무구분) == DRADEREXCode.화면.이벤트.로그인요청)
+            else if (업무 == DRADEREXCode.화면.이벤트.로그인요청 || 업무 == DRADEREXCode.화면.이벤트.인증서로그인요청)
+            {
+                if (app.Login(new LoginInfo { LoginType = "0" }) != 0) MessageBoxStop(app.LastErrorMessage);
+            }
+            else if (업무 == DRADEREXCode.화면.이벤트.로그아웃요청)
                 BeginInvoke((MethodInvoker)이용자전환);
         }
 

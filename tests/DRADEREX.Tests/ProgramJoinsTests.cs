@@ -96,7 +96,7 @@ namespace DRADEREX.Tests
             string[] tree = null;
             string selected = null, version = null;
             bool expanded = false, menuRun = false, hidden = true, shown = false, unknown = true, screenRun = false;
-            int scriptRun = -1, scriptLogin = -1, erpLogin = 0;
+            int scriptRun = -1, erpLogin = 0;
             Exception error;
             try
             {
@@ -137,7 +137,10 @@ namespace DRADEREX.Tests
                         version = page.DRADEREXVersion();
                         scriptRun = page.DRADEREXRunScreen("DXSA0001");
                         screenRun = app.I_BLS.I_SCM.IsOpened("DXSA0001", out screen);
-                        scriptLogin = page.DRADEREXLogin(false);
+                        // A screen's logout request.
+                        ScreenEventArgs logout = new ScreenEventArgs { TargetScreenCode = DRADEREXCode.화면.코드.메인 };
+                        logout.Data[DRADEREXCode.화면.이벤트.업무구분] = DRADEREXCode.화면.이벤트.로그아웃요청;
+                        app.I_BLS.I_SCM.OnSendScreen(logout);
                     });
                 });
             }
@@ -158,8 +161,7 @@ namespace DRADEREX.Tests
             Assert.Equal("DRADEREX;1.0;", version);
             Assert.Equal(0, scriptRun);
             Assert.True(screenRun);
-            // The page's login request and the ERP's login command each bring the login back.
-            Assert.Equal(0, scriptLogin);
+            // A screen's logout request and the ERP's login command each bring the login back.
             Assert.Equal(1, erpLogin);
             Assert.Equal(3, logins);
         }
