@@ -1,0 +1,141 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using AMSSHB.Screen;
+using DRADEREX.App;
+using DRADEREX.Common.Cert;
+using DRADEREX.Common.Login;
+using DRADEREX.Common.Scripting;
+using DRADEREX.Common.Session;
+using FAF.BLService.Interface;
+using FAF.Crypto.Cert;
+using Xunit;
+
+namespace DRADEREX.Tests
+{
+    /// <summary>
+    /// Certificate login through the client's start, with the local agent's test certificates
+    /// (stubs/LocalAgent/make-certs.sh) that the bank stand-in knows (bank.user_cert).
+    /// </summary>
+    [Collection("Culture")]
+    public class CertificateLoginTests
+    {
+        private const string Admin = "드라데렉스시험상사(drxadmin)0001", User = "이사용(drxuser)0002", Password = "drxcert!2026";
+        private string dialogMessage;
+
+        /// <summary>A certificate login as a caller gives it: drxadmin's certificate folder and the password.</summary>
+        private static LoginInfo CertLogin(string password)
+        {
+            return new LoginInfo { LoginType = "0", CertDir = CertManager.FindCert(CertType.None, Admin).CertDir, CertPwd = password };
+        }
+
+        /// <summary>Answers the certificate dialog: picks the certificate, then tries each password (keeps the message of a refused one).</summary>
+        private Timer PickCert(string name, params string[] passwords)
+        {
+            return ScreenTests.WhenShown<DRADEREXCertForm>(form =>
+            {
+                ListBox list = (ListBox)form.Controls.Find("lstCert", true)[0];
+                list.SelectedIndex = list.Items.Cast<DataRowView>().ToList().FindIndex(r => r["인증서명"].ToString() == name);
+                foreach (string password in passwords)
+                {
+                    form.Controls.Find("txtCertPassword", true)[0].Text = password;
+                    ((Button)form.Controls.Find("btnOK", true)[0]).PerformClick();
+                    if (form.DialogResult != DialogResult.OK) dialogMessage = form.Controls.Find("lblMessage", true)[0].Text;
+                }
+            });
+        }
+
+        /// <summary>Answers CPCO0101 with the password.</summary>
+        private static Timer Confirm(string password)
+        {
+            return ScreenTests.WhenShown<CPCO0101>(screen =>
+            {
+                screen.Controls.Find("txtCertPassword", true)[0].Text = password;
+                ((Button)screen.Controls.Find("btnOK", true)[0]).PerformClick();
+            });
+        }
+
+        [Fact]
+        public void CertificateLogin_BuildsTheSessionOfTheIdLogin_AndAWrongPasswordIsRefused()
+        {
+            DRADEREXApplication app = new ClientProgramTests.Client();
+            int attempts = 0;
+            string refusal = null;
+            SessionUser byId = null, byCert = null;
+            app.LoginSource = delegate
+            {
+                switch (attempts++)
+                {
+                    case 0: return ClientProgramTests.Login("drxadmin", "admin!2026");
+                    case 1: return CertLogin("wrong!2026");
+                    case 2: refusal = app.LastErrorMessage; return CertLogin(Password);
+                    default: return null;
+                }
+            };
+
+            // After the id login the main window closes for the next login.
+            Exception error = ClientProgramTests.Run(app, main =>
+            {
+                SessionUser su = SessionHelper.ActiveUserSession(app.I_BLS.I_SSM);
+                if (byId != null) byCert = su;
+                else
+                {
+                    byId = su;
+                    app.AppRestart = true;
+                }
+            });
+
+            Assert.Null(error);
+            Assert.Equal("오류: 인증서 비밀번호가 올바르지 않습니다.", refusal);
+            Assert.Equal("0", byCert.RALDATEC.로그인유형);
+            Assert.Equal("cn=드라데렉스시험상사(drxadmin)0001,ou=DRADEREX,ou=corporation,o=TestCA,c=kr", byCert.RALDATEC.인증서명);
+            Assert.Equal(byId.RALDATEC.DT_R_CIB000040.Rows[0].ItemArray, byCert.RALDATEC.DT_R_CIB000040.Rows[0].ItemArray);
+        }
+
+        [Fact]
+        public void ReSession_ThePagesLoginRequest_AndASwitchBackWithCPCO0101_GoByTheCertificate()
+        {
+            DRADEREXApplication app = new ClientProgramTests.Client();
+            int logins = 0;
+            app.LoginSource = delegate { return logins++ == 0 ? CertLogin(Password) : null; };
+            SessionUser first = null, renewed = null, paged = null;
+            int resession = -9, toUser = -9, wrong = -9, right = -9;
+            string afterWrong = null, afterRight = null, setting = null;
+
+            Exception error = ClientProgramTests.Run(app, main => main.Invoke((MethodInvoker)delegate
+            {
+                IBLService bls = app.I_BLS;
+                first = SessionHelper.ActiveUserSession(bls.I_SSM);
+                using (PickCert(Admin, Password)) resession = SessionHelper.ReSession(app, bls, "drxadmin");
+                renewed = SessionHelper.ActiveUserSession(bls.I_SSM);
+
+                // The main window runs the certificate login; the dialog refuses a wrong password first.
+                using (PickCert(Admin, "wrong!2026", Password)) new DRADEREXScripting(app).DRADEREXLogin(false);
+                paged = SessionHelper.ActiveUserSession(bls.I_SSM);
+                setting = paged.CoConfigure.이용자전환_인증서사용여부;
+
+                // drxuser is logged in by the switch; the switch back to drxadmin asks CPCO0101.
+                using (PickCert(User, Password)) toUser = SessionHelper.ChangeSession(app, bls, "drxuser");
+                using (Confirm("wrong!2026")) wrong = SessionHelper.ChangeSession(app, bls, "drxadmin");
+                afterWrong = SessionHelper.ActiveUserSessionKey;
+                using (Confirm(Password)) right = SessionHelper.ChangeSession(app, bls, "drxadmin");
+                afterRight = SessionHelper.ActiveUserSessionKey;
+            }));
+
+            Assert.Null(error);
+            Assert.Equal(0, resession);
+            Assert.NotSame(first, renewed);
+            Assert.Equal("drxadmin", renewed.UID);
+            Assert.Equal("인증서 비밀번호가 일치하지 않습니다.", dialogMessage);
+            Assert.NotSame(renewed, paged);
+            Assert.Equal("0", paged.RALDATEC.로그인유형);
+            Assert.Equal("Y", setting);
+            Assert.True(toUser == 0, SessionHelper.LastErrorMessage);
+            Assert.Equal(-2, wrong);
+            Assert.Equal("drxuser", afterWrong);
+            Assert.Equal(0, right);
+            Assert.Equal("drxadmin", afterRight);
+        }
+    }
+}
