@@ -13,7 +13,7 @@ namespace DRADEREX.App
     /// </summary>
     public class DRADEREXCertForm : Form
     {
-        private readonly ListBox lstCert = new ListBox { Name = "lstCert", Width = 460, Height = 100 };
+        private readonly ListBox lstCert = new ListBox { Name = "lstCert", Width = 480, Height = 100 };
         private readonly TextBox txtCertPassword = new TextBox { Name = "txtCertPassword", Width = 200, UseSystemPasswordChar = true };
         private readonly Label lblMessage = new Label { Name = "lblMessage", AutoSize = true, ForeColor = System.Drawing.Color.Red };
         private CertInfo cert;
@@ -60,8 +60,8 @@ namespace DRADEREX.App
             buttons.Controls.Add(btnOK);
 
             TableLayoutPanel layout = new TableLayoutPanel { AutoSize = true, ColumnCount = 2, Dock = DockStyle.Fill };
-            layout.Controls.Add(lstCert, 0, 0);
-            layout.SetColumnSpan(lstCert, 2);
+            layout.Controls.Add(new Label { Text = "인증서", AutoSize = true, Anchor = AnchorStyles.Left | AnchorStyles.Top }, 0, 0);
+            layout.Controls.Add(lstCert, 1, 0);
             layout.Controls.Add(new Label { Text = "인증서 비밀번호", AutoSize = true, Anchor = AnchorStyles.Left }, 0, 1);
             layout.Controls.Add(txtCertPassword, 1, 1);
             layout.Controls.Add(lblMessage, 0, 2);

@@ -191,7 +191,7 @@ namespace DRADEREX.BankServer
                     foreach (X509Certificate c in data.GetCertificates("Collection").GetMatches(signer.SignerID))
                     {
                         if (c.SerialNumber.ToString() != serial) return "등록되지 않은 인증서입니다.";
-                        if (!signer.Verify(c)) break;
+                        if (!signer.Verify(c.GetPublicKey())) break;
                         return c.IsValidNow ? null : "유효기간이 지난 인증서입니다.";
                     }
             }
