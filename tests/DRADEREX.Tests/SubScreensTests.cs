@@ -123,11 +123,11 @@ namespace DRADEREX.Tests
             List<string> shown = new List<string>();
             Exception error = ClientProgramTests.Run(app, main =>
             {
-                // Dialog screens embed it while their modal loop runs.
+                // Dialog screens embed it while their modal loop runs, and close with OK.
                 main.Invoke((MethodInvoker)delegate
                 {
-                    Open<TSSD0001>(app, "TSSD0001", s => shown.Add(Embed(s)));
-                    Open<TSSE0001>(app, "TSSE0001", s => shown.Add(Embed(s)));
+                    Open<TSSD0001>(app, "TSSD0001", s => { shown.Add(Embed(s)); s.DialogResult = DialogResult.OK; });
+                    Open<TSSE0001>(app, "TSSE0001", s => { shown.Add(Embed(s)); s.DialogResult = DialogResult.OK; });
                 });
                 // One frame screen at a time, closed once the X server has mapped it (Mono waits
                 // for the server's answer to an unmap); an embedded screen (G) is placed in the
