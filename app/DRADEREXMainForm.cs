@@ -63,6 +63,18 @@ namespace DRADEREX.App
                 area.ControlAdded += delegate (object s, ControlEventArgs e) { ((Form)e.Control).WindowState = FormWindowState.Maximized; };
         }
 
+        /// <summary>The user's my menu and recent menus (screen 사용자메뉴목록) right of the menu tree.</summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            ScreenResult sr;
+            if (app.MenuManager.RunScreen(DRADEREXCode.화면.코드.사용자메뉴목록, null, out sr) != Common.Menu.DRADEREXMenuManager.RunMenuInfo.Success) return;
+            sr.ScreenBase.Dock = DockStyle.Left;
+            Controls.Add(sr.ScreenBase);
+            Controls.SetChildIndex(sr.ScreenBase, Controls.GetChildIndex(tvMenu));
+            sr.ScreenBase.Show();
+        }
+
         /// <summary>The shown menu rows as a tree, children under menu_cd_pa, in row order.</summary>
         private void FillMenu(DataTable menus)
         {

@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 namespace DRADEREX.Common.Authority
 {
     /// <summary>
@@ -6,5 +8,7 @@ namespace DRADEREX.Common.Authority
     /// </summary>
     public class ApprovalLineInfo
     {
+        /// <summary>결재자: the user ids (bank_user_id) of the chosen approvers, the first approver first.</summary>
+        public List<string> 결재자 { get; } = new List<string>();
     }
 }
