@@ -40,6 +40,7 @@ namespace AMSSHB.Screen
             layout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50));
             layout.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 70));
             layout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 50));
+            layout.RowStyles.Add(new RowStyle(SizeType.Percent, 100));
             layout.Controls.Add(Group("이용자", lbUser), 0, 0);
             layout.Controls.Add(buttons, 1, 0);
             layout.Controls.Add(Group("결재선", lbLine), 2, 0);

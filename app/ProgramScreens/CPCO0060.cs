@@ -16,7 +16,7 @@ namespace AMSSHB.Screen
         {
             Text = "메뉴 정보";
             ClientSize = new Size(380, 130);
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             Button btnOk = new Button { Text = "확인", Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
             AcceptButton = CancelButton = btnOk;
             __BaseArea.Controls.AddRange(new Control[] { layout, btnOk });

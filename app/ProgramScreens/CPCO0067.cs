@@ -23,7 +23,7 @@ namespace AMSSHB.Screen
         {
             Text = "파일 불러오기";
             ClientSize = new Size(640, 400);
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
 
             Button btnPick = new Button { Text = "파일선택", Dock = DockStyle.Right, AutoSize = true };
             btnPick.Click += delegate { 불러오기(null); };

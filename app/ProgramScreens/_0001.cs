@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 using FAF.Screen.Base;
@@ -24,6 +25,18 @@ namespace AMSSHB.Screen
                 TextAlign = ContentAlignment.MiddleCenter,
                 Text = "화면을 여는 중입니다. 잠시 기다려 주십시오."
             });
+        }
+
+        /// <summary>
+        /// Paints before the manager goes on creating the screen: the window is mapped and painted
+        /// only when its messages are handled.
+        /// </summary>
+        protected override void SetVisibleCore(bool value)
+        {
+            base.SetVisibleCore(value);
+            if (!value) return;
+            Application.DoEvents();
+            Refresh();
         }
     }
 }

@@ -24,6 +24,7 @@ namespace AMSSHB.Screen
             Width = 200;
             FormBorderStyle = FormBorderStyle.None;
             TableLayoutPanel layout = new TableLayoutPanel { Dock = DockStyle.Fill, RowCount = 2, ColumnCount = 1 };
+            layout.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100));
             layout.RowStyles.Add(new RowStyle(SizeType.Percent, 50));
             layout.RowStyles.Add(new RowStyle(SizeType.Percent, 50));
             layout.Controls.Add(Group("마이메뉴", lbMyMenu), 0, 0);
