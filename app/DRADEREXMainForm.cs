@@ -134,7 +134,8 @@ namespace DRADEREX.App
 
         /// <summary>
         /// The ERP command link, on this window's handle, with the commands the program can do:
-        /// login and logout (log in anew), run a menu (menu_cd), show and hide this window.
+        /// login and logout (log in anew), run a menu (menu_cd), show and hide this window; and the
+        /// user's menu lists beside the tree.
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
@@ -146,6 +147,14 @@ namespace DRADEREX.App
                 delegate (GeneralDictionary gdParams, GeneralDictionary gdXmlParams) { return (int)app.MenuManager.RunMenu(gdParams.ValueString("menu_cd")); });
             CommandProtocol.RegisterCommand(DRADEREXCommandProtocol.COMMAND.INSL메인표시, delegate { Show(); Activate(); return 0; });
             CommandProtocol.RegisterCommand(DRADEREXCommandProtocol.COMMAND.INSL메인숨김, delegate { Hide(); return 0; });
+
+            // The user's my menu and recent menus (screen 사용자메뉴목록) right of the menu tree.
+            ScreenResult sr;
+            if (app.MenuManager.RunScreen(DRADEREXCode.화면.코드.사용자메뉴목록, null, out sr) != DRADEREXMenuManager.RunMenuInfo.Success) return;
+            sr.ScreenBase.Dock = DockStyle.Left;
+            Controls.Add(sr.ScreenBase);
+            Controls.SetChildIndex(sr.ScreenBase, Controls.GetChildIndex(tvMenu));
+            sr.ScreenBase.Show();
         }
 
         /// <summary>Hands the URI of each WM_COPYDATA to the command link.</summary>

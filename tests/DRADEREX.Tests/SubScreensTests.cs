@@ -85,7 +85,7 @@ namespace AMSSHB.Screen
 namespace DRADEREX.Tests
 {
     /// <summary>
-    /// The sub-screens (app/CGCO0001-CGCO0006) as the base screens embed them, in the running
+    /// The sub-screens (app/ProgramScreens/CGCO0001-CGCO0006) as the base screens embed them, in the running
     /// client after a login (ClientProgramTests.Run).
     /// </summary>
     [Collection("Culture")]
