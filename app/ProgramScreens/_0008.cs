@@ -51,7 +51,8 @@ namespace AMSSHB.Screen
             base.OnLoad(e);
             마이메뉴표시();
             최근메뉴표시();
-            if (ApplicationMainForm != null) ApplicationMainForm.MdiChildActivate += delegate { 최근메뉴표시(); };
+            // The menu manager lists a screen as recent once it has opened: read after that.
+            if (ApplicationMainForm != null) ApplicationMainForm.MdiChildActivate += delegate { if (IsHandleCreated && !IsDisposed) BeginInvoke((MethodInvoker)최근메뉴표시); };
         }
 
         protected override void OnSystemRecvScreen(object sender, ScreenEventArgs e)

@@ -25,6 +25,7 @@ namespace AMSSHB.Screen
 
         public DXSA0001()
         {
+            Name = "DXSA0001";
             Text = "이용자 목록";
             AddButton("조회", delegate { OnCommandInquiry(); });
             AddButton("엑셀저장", delegate { 엑셀저장(); });
