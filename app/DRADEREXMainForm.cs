@@ -154,7 +154,6 @@ namespace DRADEREX.App
             sr.ScreenBase.Dock = DockStyle.Left;
             Controls.Add(sr.ScreenBase);
             Controls.SetChildIndex(sr.ScreenBase, Controls.GetChildIndex(tvMenu));
-            sr.ScreenBase.Show();
         }
 
         /// <summary>Hands the URI of each WM_COPYDATA to the command link.</summary>
