@@ -142,7 +142,8 @@ namespace DRADEREX.App
 
             SessionUser su = new SessionUser(bls);
             su.RALDATEC.관계사여부 = 관계사;
-            su.RALDATEC.로그인유형 = 유형;
+            // The session keeps its code: an id/password login ("1") is 아이디.
+            su.RALDATEC.로그인유형 = 유형 == "1" ? DRADEREXCode.CMS.elrenia.로그인유형.아이디 : 유형;
             su.RALDATEC.COM_CHANNEL_GBN = 관계사 ? DRADEREXCode.CMS.elrenia.거래채널.관계사거래() : DRADEREXCode.CMS.elrenia.거래채널.본거래();
             su.RALDATEC.인증서명 = cert != null ? cert.CertName : string.Empty;
             su.RALDATEC.인증서경로 = cert != null ? cert.CertDir : string.Empty;

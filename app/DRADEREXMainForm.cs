@@ -38,7 +38,7 @@ namespace DRADEREX.App
             Option.Data["IApplication"] = app;
 
             SessionUser su = SessionHelper.ActiveUserSession(I_BLS.I_SSM);
-            Text = string.Format("{0} - {1} {2}({3})", app.AppName, su.사업장명, su.사용자명, su.UID);
+            ShowTitle();
             IsMdiContainer = true;
             Size = new System.Drawing.Size(1024, 720);
             StartPosition = FormStartPosition.CenterScreen;
@@ -72,13 +72,24 @@ namespace DRADEREX.App
                 area.ControlAdded += delegate (object s, ControlEventArgs e) { ((Form)e.Control).WindowState = FormWindowState.Maximized; };
         }
 
-        /// <summary>The shown menu rows the user may open as a tree, children under menu_cd_pa, in row order.</summary>
+        /// <summary>The active user in the title.</summary>
+        private void ShowTitle()
+        {
+            SessionUser su = SessionHelper.ActiveUserSession(I_BLS.I_SSM);
+            Text = string.Format("{0} - {1} {2}({3})", app.AppName, su.사업장명, su.사용자명, su.UID);
+        }
+
+        /// <summary>
+        /// The shown menu rows as a tree, children under menu_cd_pa, in row order (Run checks the
+        /// rights of a menu when it is opened).
+        /// </summary>
         private void FillMenu(DataTable menus)
         {
             Dictionary<string, TreeNode> nodes = new Dictionary<string, TreeNode>();
+            tvMenu.Nodes.Clear();
             foreach (DataRow r in menus.Rows)
             {
-                if (r["menu_view_yn"].ToString() != "Y" || r["권한여부"].ToString() != "Y") continue;
+                if (r["menu_view_yn"].ToString() != "Y") continue;
 
                 TreeNode node = new TreeNode(r["menu_nm"].ToString()) { Name = r["menu_cd"].ToString(), Tag = r };
                 TreeNode parent;
@@ -96,6 +107,14 @@ namespace DRADEREX.App
                 app.MenuManager.RunMenu(r["menu_cd"].ToString());
         }
 
+        /// <summary>After the active user changed: that user's rights, the tree and the title, as at the start.</summary>
+        private void 이용자반영()
+        {
+            app.MenuManager.권한구성();
+            FillMenu(app.MenuManager.DT_전체메뉴);
+            ShowTitle();
+        }
+
         /// <summary>Logs in anew: the login dialog comes back.</summary>
         private void 이용자전환()
         {
@@ -106,8 +125,8 @@ namespace DRADEREX.App
         /// <summary>
         /// Runs the menu that a screen asks the main window for (a group is selected and expanded in
         /// the tree), logs in by certificate on a (certificate) login request (the certificate
-        /// dialog asks which; the new session is the active one), and logs in anew on a logout
-        /// request.
+        /// dialog asks which; the new session is the active one), follows a change of the active
+        /// user, and logs in anew on a logout request.
         /// </summary>
         protected override void OnSystemRecvScreen(object sender, ScreenEventArgs e)
         {
@@ -127,7 +146,10 @@ namespace DRADEREX.App
             else if (업무 == DRADEREXCode.화면.이벤트.로그인요청 || 업무 == DRADEREXCode.화면.이벤트.인증서로그인요청)
             {
                 if (app.Login(new LoginInfo { LoginType = "0" }) != 0) MessageBoxStop(app.LastErrorMessage);
+                else 이용자반영();
             }
+            else if (업무 == DRADEREXCode.화면.이벤트.세션변경)
+                이용자반영();
             else if (업무 == DRADEREXCode.화면.이벤트.로그아웃요청)
                 BeginInvoke((MethodInvoker)이용자전환);
         }

@@ -24,16 +24,16 @@ namespace AMSSHB.Screen
             get { return I_BLS == null ? null : SessionHelper.ActiveUserSession(I_BLS.I_SSM); }
         }
 
-        /// <summary>b조회: the user has the menu's right; b실행: with the registration right (메뉴권한 1).</summary>
+        /// <summary>b조회: the user has the menu's right; b실행: with the registration right (등록권한 1).</summary>
         public bool getAuthMenu(string sMenuCode, out bool b조회, out bool b실행)
         {
             b조회 = b실행 = false;
             if (세션 == null || 세션.RALDATEC.DT_R_CIB000040_1 == null) return false;
             foreach (DataRow r in 세션.RALDATEC.DT_R_CIB000040_1.Rows)
             {
-                if (r["메뉴코드"].ToString() != sMenuCode) continue;
+                if (r["업무권한코드"].ToString() != sMenuCode) continue;
                 b조회 = true;
-                b실행 = r["메뉴권한"].ToString() == "1";
+                b실행 = r["등록권한"].ToString() == "1";
             }
             return true;
         }

@@ -556,10 +556,9 @@ namespace DRADEREX.Common.Application
             catch (Exception e)
             {
                 LastErrorMessage = e.ToString();
-                // On failure the exception message is returned in place of the signature, so
-                // callers cannot tell the two apart by type. The full text is kept in
-                // LastErrorMessage.
-                result = e.Message;
+                // On failure "오류:" and the exception message are returned, which the callers
+                // read as a failure. The full text is kept in LastErrorMessage.
+                result = "오류:" + e.Message;
             }
             return result;
         }

@@ -53,7 +53,9 @@ namespace DRADEREX.LocalAgent
 
             _hub = new SignalHub(npki);
             HttpListener listener = new HttpListener();
+            // The client names it 127.0.0.1 (NetDivisionIP) or localhost (IsNetDivision False).
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Prefixes.Add("http://localhost:" + port + "/");
             listener.Start();
             Console.WriteLine("LocalAgent listening on http://127.0.0.1:" + port + "/signalr (NPKI " + npki + ")");
             while (true)

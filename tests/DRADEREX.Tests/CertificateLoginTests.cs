@@ -3,13 +3,17 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using AMSSHB.Screen;
+using DevExpress.XtraEditors;
 using DRADEREX.App;
 using DRADEREX.Common.Cert;
+using DRADEREX.Common.Code;
 using DRADEREX.Common.Login;
+using DRADEREX.Common.Menu;
 using DRADEREX.Common.Scripting;
 using DRADEREX.Common.Session;
 using FAF.BLService.Interface;
 using FAF.Crypto.Cert;
+using FAF.Screen.Base;
 using Xunit;
 
 namespace DRADEREX.Tests
@@ -54,6 +58,12 @@ namespace DRADEREX.Tests
                 screen.Controls.Find("txtCertPassword", true)[0].Text = password;
                 ((Button)screen.Controls.Find("btnOK", true)[0]).PerformClick();
             });
+        }
+
+        /// <summary>The text of a message box.</summary>
+        private static string MessageOf(Form box)
+        {
+            return box.Controls[0].Controls.OfType<Label>().Single().Text;
         }
 
         [Fact]
@@ -136,6 +146,57 @@ namespace DRADEREX.Tests
             Assert.Equal("drxuser", afterWrong);
             Assert.Equal(0, right);
             Assert.Equal("drxadmin", afterRight);
+        }
+
+        [Fact]
+        public void AnIdSessionIsAskedForTheCertificateLogin_TheBankAnswersForAMenusRight_AndTheMainWindowFollowsTheActiveUser()
+        {
+            // A menu that needs the certificate login and the bank's right CPMA0200 (drxadmin's),
+            // and a menu that drxuser may not open.
+            ProgramJoinsTests.Sql("INSERT INTO sys_menu (menu_cd, menu_cd_pa, idx, product_cd, menu_type_id, menu_nm, menu_uri, auth_cd, cert_need_yn) " +
+                "VALUES (@k, 'DXMA0000', 920, 'IBC', 'U', '인증서 메뉴', 'scm://DXSA0001', 'CPMA0200', 'Y'), " +
+                "(@k || 'U', 'DXMA0000', 921, 'IBC', 'U', '이용자 권한 메뉴', 'scm://DXSA0001', '', 'N'); " +
+                "INSERT INTO menu_auth VALUES ('DRX0000001', 'drxuser', @k || 'U', 'U', 'N')", "DXTS0020");
+            DRADEREXApplication app = new ClientProgramTests.Client();
+            int logins = 0;
+            app.LoginSource = delegate { return logins++ == 0 ? ClientProgramTests.Login("drxadmin", "admin!2026") : null; };
+            string type = null, title = null, bank = null, rights = null;
+            DRADEREXMenuManager.RunMenuInfo asked = 0, opened = 0;
+            Exception error;
+            try
+            {
+                error = ClientProgramTests.Run(app, main => main.Invoke((MethodInvoker)delegate
+                {
+                    IBLService bls = app.I_BLS;
+                    type = SessionHelper.ActiveUserSession(bls.I_SSM).RALDATEC.로그인유형;
+                    // The main window runs the certificate login that the menu asks for.
+                    using (PickCert(Admin, Password)) asked = app.MenuManager.RunMenu("DXTS0020");
+                    opened = app.MenuManager.RunMenu("DXTS0020");
+
+                    // drxuser by the switch, which the screen tells the main window.
+                    using (PickCert(User, Password)) SessionHelper.ChangeSession(app, bls, "drxuser");
+                    ScreenEventArgs e = new ScreenEventArgs { TargetScreenCode = DRADEREXCode.화면.코드.메인 };
+                    e.Data[DRADEREXCode.화면.이벤트.업무구분] = DRADEREXCode.화면.이벤트.세션변경;
+                    bls.I_SCM.OnSendScreen(e);
+                    title = main.Text;
+                    using (ScreenTests.WhenShown<XtraMessageBoxForm>(box => bank = MessageOf(box)))
+                        app.MenuManager.RunMenu("DXTS0020");
+                    using (ScreenTests.WhenShown<XtraMessageBoxForm>(box => rights = MessageOf(box)))
+                        app.MenuManager.RunMenu("DXTS0020U");
+                }));
+            }
+            finally
+            {
+                ProgramJoinsTests.Sql("DELETE FROM menu_auth WHERE menu_cd LIKE @k || '%'; DELETE FROM sys_menu WHERE menu_cd LIKE @k || '%'", "DXTS0020");
+            }
+
+            Assert.Null(error);
+            Assert.Equal("9", type);
+            Assert.Equal(DRADEREXMenuManager.RunMenuInfo.AuthorityViolation, asked);
+            Assert.Equal(DRADEREXMenuManager.RunMenuInfo.Success, opened);
+            Assert.Contains("이사용(drxuser)", title);
+            Assert.Equal("[CPMA0200] 메뉴의 이용권한이 없습니다.", bank);
+            Assert.StartsWith("해당화면에 대한 권한이 없습니다.", rights);
         }
     }
 }

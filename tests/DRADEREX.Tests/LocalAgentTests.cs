@@ -65,6 +65,29 @@ namespace DRADEREX.Tests
         }
 
         [Fact]
+        public void TheAgentAnswersAtLocalhost_AndWhileItIsDownAPasswordCheckFails()
+        {
+            CertInfo admin = CertManager.FindCert(CertType.Organization, "드라데렉스시험상사(drxadmin)0001");
+            bool division = Configuration.NetDivisionYn;
+            string port = Configuration.SignalServerPort;
+            try
+            {
+                Configuration.NetDivisionYn = false;    // http://localhost:<port>
+                SignalService.SC_Clear();
+                Assert.True(CertManager.VerifyPassword(admin, CertPassword), SignalService.LastErrorMessage);
+                Configuration.SignalServerPort = "7006";  // no agent there
+                SignalService.SC_Clear();
+                Assert.False(CertManager.VerifyPassword(admin, "wrong!2026"));
+            }
+            finally
+            {
+                Configuration.NetDivisionYn = division;
+                Configuration.SignalServerPort = port;
+                SignalService.SC_Clear();
+            }
+        }
+
+        [Fact]
         public void ExecuteReader_GivesTheRows_OrTheColumnsOfAnEmptyResult_OrTheDatabasesError()
         {
             DatabaseManager dbm = new DatabaseManager

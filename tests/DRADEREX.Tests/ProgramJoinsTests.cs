@@ -30,7 +30,7 @@ namespace DRADEREX.Tests
     public class ProgramJoinsTests
     {
         /// <summary>Runs sql on the test database with @k bound to key; the first value read, or null.</summary>
-        private static string Sql(string sql, string key)
+        internal static string Sql(string sql, string key)
         {
             using (NpgsqlConnection conn = new NpgsqlConnection(string.Format("Host={0};Port={1};Database={2};Username={3};Password={4}",
                 Configuration.DbServerIp, Configuration.DbServerPort, Configuration.DbCatalog, Configuration.DbUserId, Configuration.DbUserPassword)))
@@ -81,9 +81,9 @@ namespace DRADEREX.Tests
         }
 
         [Fact]
-        public void MainWindow_TreeHoldsTheMenusTheUserMayOpen_ErpCommandsAndPageScriptRunInTheProgram()
+        public void MainWindow_TreeHoldsTheShownMenus_ErpCommandsAndPageScriptRunInTheProgram()
         {
-            // A menu whose right the bank checks (auth_cd): 권한구성 marks it 권한여부 N.
+            // A menu whose right the bank checks when it is opened (auth_cd).
             Sql("INSERT INTO sys_menu (menu_cd, menu_cd_pa, idx, product_cd, menu_type_id, menu_nm, menu_uri, auth_cd) " +
                 "VALUES (@k, 'DXMA0000', 916, 'IBC', 'U', '권한 메뉴', 'scm://DXSA0001', 'DXSA0001')", "DXTS0016");
             // A recent-menu file of 20 bytes or less is written anew when the menu is read.
@@ -150,7 +150,7 @@ namespace DRADEREX.Tests
             }
 
             Assert.Null(error);
-            Assert.Equal(new[] { "DXSA0001" }, tree);
+            Assert.Equal(new[] { "DXSA0001", "DXTS0016" }, tree);
             Assert.Equal("DXMA0000", selected);
             Assert.True(expanded);
             Assert.True(menuRun, app.LastErrorMessage);

@@ -209,6 +209,8 @@ namespace DRADEREX.Tests
                 DataTable user;
                 Assert.True(f.EC().getCustInfo(out user));
                 Assert.Equal("drxuser", user.Rows[0]["COM_USER_ID"]);
+                bool 조회, 실행;
+                Assert.True(f.EC().getAuthMenu("INSS0001", out 조회, out 실행) && 조회 && 실행);
             }));
             Assert.Null(error);
         }
