@@ -715,8 +715,6 @@ namespace DRADEREX.Common.Screen
 
             string szBuildTime = "";
 
-            // FileInfo is never null after construction. If the DLL is missing, LastWriteTime
-            // reports the file-system default time instead of throwing.
             FileInfo fi = new FileInfo(szFileName);
 
             if (fi != null)

@@ -105,11 +105,11 @@ namespace DRADEREX.Tests
         }
 
         [Fact]
-        public void F1OpensTheScreensHelp_TheMainWindowListsRecentAndMyMenus_AndIAGBizModeImportGivesTheFilesRows()
+        public void F1OpensTheScreensHelp_이용안내ShowsItsFilesBuildTime_TheMainWindowListsRecentAndMyMenus_AndIAGBizModeImportGivesTheFilesRows()
         {
             DRADEREXApplication app = Client("drxadmin", "admin!2026");
-            string help = null;
-            string[] recent = null, myMenu = null;
+            string help = null, built = null;
+            string[] recent = null, myMenu = null, menuInfo = null;
             DataTable shape = new DataTable("이체");
             shape.Columns.Add("id").Caption = "아이디";
             shape.Columns.Add("amount", typeof(decimal));
@@ -129,6 +129,12 @@ namespace DRADEREX.Tests
                     Message key = Message.Create(screen.Handle, 0x0100, (IntPtr)Keys.F1, IntPtr.Zero);
                     screen.PreProcessMessage(ref key);
                     help = Application.OpenForms.OfType<_0020>().Single().Controls[0].Text;
+
+                    // The top panel's 이용안내: the menu information with the write time of the screen's own file.
+                    FileInfo dll = new FileInfo(Path.Combine(Configuration.AppDirectory, "DXSA0001.dll"));
+                    built = dll.Exists ? dll.LastWriteTime.ToLongDateString() + " " + dll.LastWriteTime.ToLongTimeString() : "no DXSA0001.dll";
+                    using (ScreenTests.WhenShown<CPCO0060>(s => menuInfo = Find<Label>(s).Select(l => l.Text).ToArray()))
+                        Find<Button>(screen).Single(b => b.Text == "이용안내").PerformClick();
 
                     // The bookmark of the screen's top panel adds it to my menu.
                     Find<Button>(screen).Single(b => b.Text == "☆ 즐겨찾기 추가").PerformClick();
@@ -151,6 +157,7 @@ namespace DRADEREX.Tests
             }
             Assert.Contains("메뉴 위치: 기업관리 > 이용자 목록", help);
             Assert.Contains("기업의 이용자와 인증서를 봅니다.", help);
+            Assert.Equal(new[] { "빌드정보", built }, menuInfo.SkipWhile(t => t != "빌드정보"));
             Assert.Equal(new[] { "이용자 목록" }, myMenu);
             Assert.Equal(new[] { "이용자 목록" }, recent);
             Assert.Equal(0, imported);

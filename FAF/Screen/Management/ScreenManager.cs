@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using FAF.BLService.Interface;
@@ -22,8 +23,8 @@ namespace FAF.Screen.Management
     /// Lookup: the screen class is the public, non-abstract ScreenBase subclass whose full name is
     /// "{Namespace}.{screen code}", compared without case; a code that does not start with a letter
     /// takes a leading '_' ("0001" is "{Namespace}._0001"). It is looked for in the assemblies
-    /// already loaded, then in the "{Namespace}*.dll" files of AssemblyDirectory (default: the
-    /// folder of the exe). With VerifyCodeSign, the file of that assembly must pass
+    /// already loaded, then in the "{Namespace}*.dll" files and the screen's own "{screen code}.dll"
+    /// of AssemblyDirectory (default: the folder of the exe). With VerifyCodeSign, the file of that assembly must pass
     /// CodeSign.IsTrusted; an untrusted file is never loaded.
     ///
     /// Showing: the main form (when it is an FScreen) may cancel any call in OnBeforeCallScreen.
@@ -317,7 +318,7 @@ namespace FAF.Screen.Management
             string untrusted = null;
             if (Directory.Exists(directory))
             {
-                foreach (string file in Directory.GetFiles(directory, (Namespace ?? string.Empty) + "*.dll"))
+                foreach (string file in Directory.GetFiles(directory, (Namespace ?? string.Empty) + "*.dll").Concat(Directory.GetFiles(directory, screenCode + ".dll")))
                 {
                     string path = Path.GetFullPath(file);
                     if (loaded.Contains(path)) continue;
