@@ -24,8 +24,8 @@ namespace FAF.Screen.Management
     /// "{Namespace}.{screen code}", compared without case; a code that does not start with a letter
     /// takes a leading '_' ("0001" is "{Namespace}._0001"). It is looked for in the assemblies
     /// already loaded, then in the "{Namespace}*.dll" files and the screen's own "{screen code}.dll"
-    /// of AssemblyDirectory (default: the folder of the exe). With VerifyCodeSign, the file of that assembly must pass
-    /// CodeSign.IsTrusted; an untrusted file is never loaded.
+    /// of AssemblyDirectory (default: the folder of the exe). With VerifyCodeSign, the file of that
+    /// assembly must pass CodeSign.IsTrusted; an untrusted file is never loaded.
     ///
     /// Showing: the main form (when it is an FScreen) may cancel any call in OnBeforeCallScreen.
     /// An FScreen that is already open under the code is brought to the front instead of opened
