@@ -24,6 +24,7 @@ namespace DRADEREX.App
     {
         private readonly IApplication app;
         private readonly TreeView tvMenu = new TreeView { Name = "tvMenu", Dock = DockStyle.Left, Width = 240 };
+        private readonly Label lblWelcome = new Label { Dock = DockStyle.Fill, TextAlign = System.Drawing.ContentAlignment.MiddleCenter };
         private const int WM_COPYDATA = 0x004A;
 
         /// <summary>The ERP command link: the commands an ERP program sends as WM_COPYDATA.</summary>
@@ -37,19 +38,12 @@ namespace DRADEREX.App
             ScreenCode = DRADEREXCode.화면.코드.메인;
             Option.Data["IApplication"] = app;
 
-            SessionUser su = SessionHelper.ActiveUserSession(I_BLS.I_SSM);
-            ShowTitle();
             IsMdiContainer = true;
             Size = new System.Drawing.Size(1024, 720);
             StartPosition = FormStartPosition.CenterScreen;
 
-            __BaseArea.Controls.Add(new Label
-            {
-                Dock = DockStyle.Fill,
-                TextAlign = System.Drawing.ContentAlignment.MiddleCenter,
-                Text = string.Format("{0} {1}님, 왼쪽 메뉴에서 업무를 고르십시오.\n({2} {3})",
-                    su.사업장명, su.사용자명, su.사용자권한문자열(), su.단독다단계문자열())
-            });
+            __BaseArea.Controls.Add(lblWelcome);
+            ShowTitle();
 
             MenuStrip bar = new MenuStrip();
             bar.Items.Add("이용자 전환", null, delegate { app.AppRestart = true; Close(); });
@@ -72,11 +66,13 @@ namespace DRADEREX.App
                 area.ControlAdded += delegate (object s, ControlEventArgs e) { ((Form)e.Control).WindowState = FormWindowState.Maximized; };
         }
 
-        /// <summary>The active user in the title.</summary>
+        /// <summary>The active user in the title and the greeting.</summary>
         private void ShowTitle()
         {
             SessionUser su = SessionHelper.ActiveUserSession(I_BLS.I_SSM);
             Text = string.Format("{0} - {1} {2}({3})", app.AppName, su.사업장명, su.사용자명, su.UID);
+            lblWelcome.Text = string.Format("{0} {1}님, 왼쪽 메뉴에서 업무를 고르십시오.\n({2} {3})",
+                su.사업장명, su.사용자명, su.사용자권한문자열(), su.단독다단계문자열());
         }
 
         /// <summary>
