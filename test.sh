@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Builds every project, starts the database, the bank-server and local-agent stand-ins (with the
-# test certificate set), and runs all tests
+# test certificate set) and a print server, and runs all tests
 # under Mono; prints "N passed, N failed" last.
 set -euo pipefail
 cd "$(dirname "$0")"
@@ -17,7 +17,18 @@ npki=$(mktemp -d) agentlog=$(mktemp)
 ./stubs/LocalAgent/make-certs.sh "$npki" > /dev/null
 MONO_IOMAP=all mono stubs/LocalAgent/bin/Debug/LocalAgent.exe --npki "$npki" > "$agentlog" 2>&1 &
 agent_pid=$!
-trap 'kill "$bank_pid" "$agent_pid" 2>/dev/null || true' EXIT
+# A print server (cupsd) of its own with one stopped queue: the print preview has a printer, and a
+# job sent to it waits in the queue (its document <dir>/d*); the client library finds it by CUPS_SERVER.
+cups=$(mktemp -d) cupslog=$(mktemp)
+printf '%s\n' "ServerRoot $cups" "RequestRoot $cups" "CacheDir $cups" "StateDir $cups" \
+    "ErrorLog $cups/log" "AccessLog $cups/log" "PageLog $cups/log" > "$cups/cups-files.conf"
+printf '%s\n' "Listen $cups/cups.sock" "Browsing No" > "$cups/cupsd.conf"
+printf '%s\n' "<DefaultPrinter DRADEREX>" "State Stopped" "Accepting Yes" "DeviceURI file:///dev/null" \
+    "</DefaultPrinter>" > "$cups/printers.conf"
+PATH="$PATH:/usr/sbin" cupsd -f -c "$cups/cupsd.conf" -s "$cups/cups-files.conf" > "$cupslog" 2>&1 &
+cups_pid=$!
+export CUPS_SERVER=$cups/cups.sock
+trap 'kill "$bank_pid" "$agent_pid" "$cups_pid" 2>/dev/null || true' EXIT
 for _ in $(seq 1 100); do
     curl -sf -o /dev/null http://127.0.0.1:7901/app/sys/cmsBankCode.xml && break
     kill -0 "$bank_pid" 2>/dev/null || break
@@ -30,6 +41,8 @@ for _ in $(seq 1 100); do
     sleep 0.2
 done
 if ! kill -0 "$agent_pid" 2>/dev/null; then cat "$agentlog"; echo "LocalAgent did not start"; exit 1; fi
+for _ in $(seq 1 100); do [ -S "$CUPS_SERVER" ] && break; kill -0 "$cups_pid" 2>/dev/null || break; sleep 0.1; done
+if [ ! -S "$CUPS_SERVER" ]; then cat "$cupslog"; echo "cupsd did not start"; exit 1; fi
 out=tests/DRADEREX.Tests/bin/Debug
 export MONO_IOMAP=all
 set +e
