@@ -191,6 +191,26 @@ namespace DRADEREX.Tests
         }
 
         [Fact]
+        public void PrintScreen_PrintsFromThePreview_ToThePrinterQueue()
+        {
+            // test.sh's print server holds its jobs: each one leaves its document in the server's folder.
+            string queue = Path.GetDirectoryName(Environment.GetEnvironmentVariable("CUPS_SERVER"));
+            int jobs = Directory.GetFiles(queue, "d*").Length;
+            using (PrintedScreen screen = new PrintedScreen())
+            {
+                screen.Show();
+                using (ScreenTests.WhenShown<PrintDocumentForm>(printer =>
+                {
+                    printer.Controls.OfType<PrintPreviewControl>().Single().Refresh();   // the preview draws the pages
+                    using (ScreenTests.WhenShown<Form>(dialog => dialog.AcceptButton.PerformClick(), f => f.Text == "Print"))
+                        printer.Controls.OfType<ToolStrip>().Single().Items.Cast<ToolStripItem>().First(i => i.Text == "인쇄").PerformClick();
+                }))
+                    screen.PrintScreen();
+            }
+            Assert.Equal(jobs + 1, Directory.GetFiles(queue, "d*").Length);
+        }
+
+        [Fact]
         public void GetLocalCode_GivesATablePerCodeId()
         {
             BLService bls = new BLService { I_DBS = new DBService(new DRADEREXDatabaseManager(), ServiceCommandTests.QueryDirectory()) };

@@ -28,15 +28,15 @@ namespace DRADEREX.Tests
     public class ScreenTests
     {
         /// <summary>
-        /// Runs act on the first open form of type T once it shows (inside the modal loop of the
-        /// call that follows), then closes it. Dispose the timer after the call.
+        /// Runs act on the first open form of type T (that which picks, if given) once it shows (inside
+        /// the modal loop of the call that follows), then closes it. Dispose the timer after the call.
         /// </summary>
-        internal static Timer WhenShown<T>(Action<T> act) where T : Form
+        internal static Timer WhenShown<T>(Action<T> act, Func<T, bool> which = null) where T : Form
         {
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += delegate
             {
-                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && (which == null || which(f)));
                 if (form == null) return;
                 timer.Stop();
                 act(form);

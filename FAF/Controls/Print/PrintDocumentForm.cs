@@ -76,6 +76,8 @@ namespace FAF.Controls.Print
 
         private void PrintPages()
         {
+            // The preview leaves its own print controller on the document (Mono): print through a standard one.
+            _document.PrintController = new StandardPrintController();
             using (PrintDialog dialog = new PrintDialog())
             {
                 dialog.Document = _document;
