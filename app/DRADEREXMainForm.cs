@@ -103,9 +103,10 @@ namespace DRADEREX.App
                 app.MenuManager.RunMenu(r["menu_cd"].ToString());
         }
 
-        /// <summary>After the active user changed: that user's rights, the tree and the title, as at the start.</summary>
+        /// <summary>After the active user changed: the menu, that user's rights and recent menus, the tree and the title, as at the start.</summary>
         private void 이용자반영()
         {
+            if (!app.MenuManager.BuildMenu()) MessageBoxStop("메뉴를 읽을 수 없습니다.\n" + I_BLS.LastErrorMessage);
             app.MenuManager.권한구성();
             FillMenu(app.MenuManager.DT_전체메뉴);
             ShowTitle();

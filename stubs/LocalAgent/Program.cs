@@ -9,7 +9,8 @@
 //   POST /signalr/send        form field data = a hub call {"H","M","A","I"}; the response body is
 //                             its result {"I","R"} or error {"I","E"}, which the client reads
 //   GET  /signalr/poll, /reconnect   held until the connection is aborted or PollHold passes;
-//                             there is never a message to push
+//                             there is never a message to push. A token that the agent does not
+//                             hold (issued before a restart) is taken as a connection of its own
 //   POST /signalr/abort       ends the connection; GET /signalr/ping {"Response":"pong"}
 // The hub's methods are in SignalHub.cs.
 //
@@ -30,7 +31,7 @@ namespace DRADEREX.LocalAgent
     {
         private const int PollHold = 10000;
 
-        // Open connections by token; set when the connection is aborted.
+        // Connections by token; set when the connection is aborted (an aborted one stays, so it ends).
         private static readonly Dictionary<string, ManualResetEvent> _connections = new Dictionary<string, ManualResetEvent>();
 
         private static SignalHub _hub;
@@ -113,19 +114,18 @@ namespace DRADEREX.LocalAgent
                     case "/signalr/poll":
                     case "/signalr/reconnect":
                         ManualResetEvent aborted;
-                        lock (_connections) _connections.TryGetValue(token, out aborted);
-                        // An unknown or ended connection is told to disconnect (D).
-                        if (aborted == null || aborted.WaitOne(PollHold))
+                        lock (_connections)
+                            if (!_connections.TryGetValue(token, out aborted))
+                                _connections[token] = aborted = new ManualResetEvent(false);
+                        // An ended connection is told to disconnect (D).
+                        if (aborted.WaitOne(PollHold))
                             reply = new JObject { ["C"] = "0", ["M"] = new JArray(), ["D"] = 1 };
                         else
                             reply = new JObject { ["C"] = "0", ["M"] = new JArray() };
                         break;
                     case "/signalr/abort":
                         lock (_connections)
-                        {
                             if (_connections.TryGetValue(token, out aborted)) aborted.Set();
-                            _connections.Remove(token);
-                        }
                         reply = null;
                         break;
                     case "/signalr/send":

@@ -1,10 +1,12 @@
 using System;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using AMSSHB.Screen;
 using DevExpress.XtraEditors;
 using DRADEREX.App;
+using DRADEREX.Common.Application;
 using DRADEREX.Common.Cert;
 using DRADEREX.Common.Code;
 using DRADEREX.Common.Login;
@@ -157,10 +159,14 @@ namespace DRADEREX.Tests
                 "VALUES (@k, 'DXMA0000', 920, 'IBC', 'U', '인증서 메뉴', 'scm://DXSA0001', 'CPMA0200', 'Y'), " +
                 "(@k || 'U', 'DXMA0000', 921, 'IBC', 'U', '이용자 권한 메뉴', 'scm://DXSA0001', '', 'N'); " +
                 "INSERT INTO menu_auth VALUES ('DRX0000001', 'drxuser', @k || 'U', 'U', 'N')", "DXTS0020");
+            // drxuser's own recent menus, in an order of its own.
+            string recentFile = Path.Combine(Configuration.AppUserDirectory, "drxuser_RecentMenu.xml");
+            File.WriteAllText(recentFile, "<root><code>DXTS0020U</code><code>DXTS0020</code></root>");
             DRADEREXApplication app = new ClientProgramTests.Client();
             int logins = 0;
             app.LoginSource = delegate { return logins++ == 0 ? ClientProgramTests.Login("drxadmin", "admin!2026") : null; };
             string type = null, title = null, bank = null, rights = null;
+            string[] recent = null;
             DRADEREXMenuManager.RunMenuInfo asked = 0, opened = 0;
             Exception error;
             try
@@ -179,6 +185,7 @@ namespace DRADEREX.Tests
                     e.Data[DRADEREXCode.화면.이벤트.업무구분] = DRADEREXCode.화면.이벤트.세션변경;
                     bls.I_SCM.OnSendScreen(e);
                     title = main.Text;
+                    recent = app.MenuManager.recentMenu.Select(r => r["menu_cd"].ToString()).ToArray();
                     using (ScreenTests.WhenShown<XtraMessageBoxForm>(box => bank = MessageOf(box)))
                         app.MenuManager.RunMenu("DXTS0020");
                     using (ScreenTests.WhenShown<XtraMessageBoxForm>(box => rights = MessageOf(box)))
@@ -187,6 +194,7 @@ namespace DRADEREX.Tests
             }
             finally
             {
+                File.Delete(recentFile);
                 ProgramJoinsTests.Sql("DELETE FROM menu_auth WHERE menu_cd LIKE @k || '%'; DELETE FROM sys_menu WHERE menu_cd LIKE @k || '%'", "DXTS0020");
             }
 
@@ -195,6 +203,7 @@ namespace DRADEREX.Tests
             Assert.Equal(DRADEREXMenuManager.RunMenuInfo.AuthorityViolation, asked);
             Assert.Equal(DRADEREXMenuManager.RunMenuInfo.Success, opened);
             Assert.Contains("이사용(drxuser)", title);
+            Assert.Equal(new[] { "DXTS0020U", "DXTS0020" }, recent);
             Assert.Equal("[CPMA0200] 메뉴의 이용권한이 없습니다.", bank);
             Assert.StartsWith("해당화면에 대한 권한이 없습니다.", rights);
         }

@@ -1,7 +1,11 @@
 using System;
 using System.Data;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
+using System.Net;
 using System.Net.NetworkInformation;
+using System.Threading;
 using DRADEREX.App;
 using DRADEREX.Common.Application;
 using DRADEREX.Common.Cert;
@@ -9,6 +13,7 @@ using DRADEREX.Common.Login;
 using DRADEREX.Common.Session;
 using FAF.Crypto.Cert;
 using FAF.Database.Management;
+using ConnectionState = Microsoft.AspNet.SignalR.Client.ConnectionState;
 using Xunit;
 
 namespace DRADEREX.Tests
@@ -85,6 +90,49 @@ namespace DRADEREX.Tests
                 Configuration.SignalServerPort = port;
                 SignalService.SC_Clear();
             }
+        }
+
+        /// <summary>The local-agent stand-in on a port of its own; counts the polls in its log.</summary>
+        private static Process StartAgent(string port, Action onPoll)
+        {
+            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/LocalAgent/bin/Debug/LocalAgent.exe");
+            Process agent = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" --port " + port)
+                { UseShellExecute = false, RedirectStandardOutput = true });
+            agent.OutputDataReceived += (s, e) => { if (e.Data != null && (e.Data.Contains("/poll") || e.Data.Contains("/reconnect"))) onPoll(); };
+            agent.BeginOutputReadLine();
+            for (int i = 0; i < 100; i++)
+            {
+                try { using (WebClient web = new WebClient()) web.DownloadString("http://127.0.0.1:" + port + "/signalr/ping"); break; }
+                catch (WebException) { Thread.Sleep(100); }
+            }
+            return agent;
+        }
+
+        [Fact]
+        public void AClientConnectedBeforeTheAgentRestarted_WaitsInItsPollAsForANewConnection()
+        {
+            string port = Configuration.SignalServerPort;
+            int polls = 0;
+            Process agent = null;
+            try
+            {
+                Configuration.SignalServerPort = "7007";
+                agent = StartAgent("7007", delegate { });
+                SignalService.SC_Clear();
+                Assert.Equal(ConnectionState.Connected, SignalService.SC.State);
+                agent.Kill();
+                agent.WaitForExit();
+                agent = StartAgent("7007", () => Interlocked.Increment(ref polls));
+                Thread.Sleep(5000);
+            }
+            finally
+            {
+                Configuration.SignalServerPort = port;
+                SignalService.SC_Clear();
+                if (agent != null) agent.Kill();
+            }
+            // The client's token from before the restart is held as a connection, not answered at once.
+            Assert.InRange(polls, 1, 3);
         }
 
         [Fact]
