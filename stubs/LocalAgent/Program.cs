@@ -31,7 +31,8 @@ namespace DRADEREX.LocalAgent
     {
         private const int PollHold = 10000;
 
-        // Connections by token; set when the connection is aborted (an aborted one stays, so it ends).
+        // Connections by token; set when the connection is aborted. An aborted one stays, so a later
+        // poll with its token still ends.
         private static readonly Dictionary<string, ManualResetEvent> _connections = new Dictionary<string, ManualResetEvent>();
 
         private static SignalHub _hub;
