@@ -130,23 +130,24 @@ namespace DRADEREX.Common.Application
             _AppHelpDirectory = _AppDirectory + @"\Help";
             _AppNPKIDirectory = _InsideBankDirectory + @"\AppData";
             
-            Initialize();
+            if (Initialize() == 0)
+            {
+                // AppMode is a bit mask. For example, 0x0012 (Test | Debug) makes both test and debug
+                // true, while 0x0010 alone makes debug false, because debug also requires a test bit.
+                IsAppModeTest = ((AppMode & (int)ApplicationMode.Test)     != 0  ||
+                                 (AppMode & (int)ApplicationMode.TestExp)  != 0);
+                // Debug counts only together with Test or TestExp, so a profile that sets only the
+                // Debug bit behaves as Real.
+                IsAppModeDebug = ((AppMode & (int)ApplicationMode.Debug)    != 0) && IsAppModeTest;
 
-            // AppMode is a bit mask. For example, 0x0012 (Test | Debug) makes both test and debug
-            // true, while 0x0010 alone makes debug false, because debug also requires a test bit.
-            IsAppModeTest = ((AppMode & (int)ApplicationMode.Test)     != 0  ||
-                             (AppMode & (int)ApplicationMode.TestExp)  != 0);
-            // Debug counts only together with Test or TestExp, so a profile that sets only the
-            // Debug bit behaves as Real.
-            IsAppModeDebug = ((AppMode & (int)ApplicationMode.Debug)    != 0) && IsAppModeTest;
+                // Creation uses the profile-resolved paths, not the local defaults, so a folder
+                // redirected in the profile is the one created.
+                if (!Directory.Exists(AppDocumentsDirectory))
+                    Directory.CreateDirectory(AppDocumentsDirectory);
 
-            // Creation uses the profile-resolved paths, not the local defaults, so a folder
-            // redirected in the profile is the one created.
-            if (!Directory.Exists(AppDocumentsDirectory))
-                Directory.CreateDirectory(AppDocumentsDirectory);
-
-            if (!Directory.Exists(AppUserDirectory))
-                Directory.CreateDirectory(AppUserDirectory);
+                if (!Directory.Exists(AppUserDirectory))
+                    Directory.CreateDirectory(AppUserDirectory);
+            }
 
             SetLocalIP();
             // The scheduler flag is false at this point, so this sets the client layout. Setting
@@ -1227,7 +1228,7 @@ namespace DRADEREX.Common.Application
         {
             get
             {
-                if (DbServerIp == "127.0.0.0")
+                if (DbServerIp == "127.0.0.1")
                 {
                     return true;
                 }
