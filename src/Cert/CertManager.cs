@@ -309,9 +309,9 @@ namespace DRADEREX.Common.Cert
                             }
                             break;
                         case CertType.FinancialTestSign:
-                            // This uses && rather than ||, so a row is kept if it is either a 법인
-                            // certificate or its issuer CN contains "test".
-                            if (!(DataHelper.getDataToString(dr, "인증서구분").Contains("법인")) &&
+                            // A row is kept only if it is a 법인 certificate and its issuer CN
+                            // contains "test".
+                            if (!(DataHelper.getDataToString(dr, "인증서구분").Contains("법인")) ||
                 (!(szRegOrgCN.ToLower().Contains("test"))))
                             {
                                 continue;
@@ -419,7 +419,7 @@ namespace DRADEREX.Common.Cert
                             }
                             break;
                         case CertType.FinancialTestSign:
-                            if (!(DataHelper.getDataToString(dr, "인증서구분").Contains("법인")) &&
+                            if (!(DataHelper.getDataToString(dr, "인증서구분").Contains("법인")) ||
                 (!(szRegOrgCN.ToLower().Contains("test"))))
                             {
                                 continue;
