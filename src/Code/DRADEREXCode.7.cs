@@ -239,7 +239,7 @@ namespace DRADEREX.Common.Code
                             public const string 기타     = "기타"    ;
 
                             /// <summary>
-                            /// Most results come from 이름, not from this class. Only 기타 and ISA
+                            /// Most results come from 이름, not from this class. Only 기타 and 펀드
                             /// resolve to 이름_스크래핑's own constants, because the unqualified names
                             /// bind to the enclosing class. The literal cases "31" and "35" accept
                             /// 코드 values as well. An unmatched input returns 이름.일반예금.
@@ -257,7 +257,7 @@ namespace DRADEREX.Common.Code
                                     // The unqualified 기타 here is 이름_스크래핑.기타, since 이름 has no 기타
                                     // member.
                                     case 코드_스크래핑.신탁     : return 기타     ; 
-                                    case 코드_스크래핑.ISA      : return ISA      ; 
+                                    case 코드_스크래핑.ISA      : return 펀드     ; 
                                     case 코드_스크래핑.퇴직연금 : return 기타     ; 
                                     case  "31"                  : return 기타     ; 
                                     case  "35"                  : return 기타     ; 
