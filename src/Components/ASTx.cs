@@ -500,12 +500,14 @@ namespace DRADEREX.Common.Components
             
             if (bFW)
             {
+                _bStartFW = true;
                 dwFuncCode |= STSDKEX_FUNC_CODE_FW;
                 if (!StartFunc(STSDKEX_FUNC_CODE_FW))
                     return false;
             }
             if (bPCScan)
             {
+                _bStartPCSCAN = true;
                 dwFuncCode |= STSDKEX_FUNC_CODE_PCSCAN;
                 if (!StartFunc(STSDKEX_FUNC_CODE_PCSCAN))
                     return false;
