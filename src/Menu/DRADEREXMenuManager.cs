@@ -103,6 +103,7 @@ namespace DRADEREX.Common.Menu {
                         // "//code" finds code elements at any depth. Empty and duplicate codes are
                         // skipped, and the first-seen order is kept.
                         XmlNodeList nodeList = root.SelectNodes("//code");
+                        xmlRecentMenu.Clear();
                         foreach (XmlNode node in nodeList) {
                             if (string.IsNullOrEmpty(node.InnerText))
                                 continue;

@@ -107,6 +107,9 @@ namespace DRADEREX.Tests
         [Fact]
         public void F1OpensTheScreensHelp_이용안내ShowsItsFilesBuildTime_TheMainWindowListsRecentAndMyMenus_AndIAGBizModeImportGivesTheFilesRows()
         {
+            // drxadmin's recent menus; opening 이용자 목록 moves it to the end of the file.
+            string recentFile = Path.Combine(Configuration.AppUserDirectory, "drxadmin_RecentMenu.xml");
+            File.WriteAllText(recentFile, "<root><code>DXSA0001</code><code>DXMA0000</code></root>");
             DRADEREXApplication app = Client("drxadmin", "admin!2026");
             string help = null, built = null;
             string[] recent = null, myMenu = null, menuInfo = null;
@@ -154,12 +157,13 @@ namespace DRADEREX.Tests
             {
                 Configuration.IAGBizMode = false;
                 File.Delete(file);
+                File.Delete(recentFile);
             }
             Assert.Contains("메뉴 위치: 기업관리 > 이용자 목록", help);
             Assert.Contains("기업의 이용자와 인증서를 봅니다.", help);
             Assert.Equal(new[] { "빌드정보", built }, menuInfo.SkipWhile(t => t != "빌드정보"));
             Assert.Equal(new[] { "이용자 목록" }, myMenu);
-            Assert.Equal(new[] { "이용자 목록" }, recent);
+            Assert.Equal(new[] { "이용자 목록", "기업관리" }, recent);
             Assert.Equal(0, imported);
             Assert.Equal(new object[] { "drxadmin", 1000m, "drxuser", 2500m }, rows.Rows.Cast<DataRow>().SelectMany(r => r.ItemArray));
         }
