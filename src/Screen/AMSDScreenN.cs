@@ -175,8 +175,8 @@ namespace DRADEREX.Common.Screen
                 // For example, two tables give TABLE_0 and TABLE_1.
                 dt.TableName = "TABLE_" + i;
                 // DataSet.Tables.Add throws if the table already belongs to another DataSet, so a
-                // table passed twice, or kept in a set from an earlier call, fails here.
-                ds.Tables.Add(dt);
+                // table kept in a set, for example from an earlier call, is added as a copy.
+                ds.Tables.Add(dt.DataSet != null ? dt.Copy() : dt);
                 i++;
             }
             return ds;
