@@ -257,7 +257,7 @@ namespace DRADEREX.Common.Screen
         }
 
         /// <summary>
-        /// The given tables are renamed TABLE_0, TABLE_1 and so on in array order, which is the
+        /// Copies of the given tables are named TABLE_0, TABLE_1 and so on in array order, which is the
         /// naming the .repx templates bind to. For example, two tables become TABLE_0 and TABLE_1.
         /// An empty array returns null, and callers then do nothing.
         /// </summary>
@@ -270,10 +270,11 @@ namespace DRADEREX.Common.Screen
             int i = 0;
             foreach (DataTable tb in arTable)
             {
-                // The caller's DataTable is renamed in place and joined to the new DataSet. A
-                // table already in another DataSet makes Tables.Add throw.
-                tb.TableName = "TABLE_" + i;
-                ds.Tables.Add(tb);
+                // A copy of the caller's DataTable is renamed and joined to the new DataSet, so the
+                // caller's table keeps its name and may already belong to another DataSet.
+                DataTable tbCopy = tb.Copy();
+                tbCopy.TableName = "TABLE_" + i;
+                ds.Tables.Add(tbCopy);
 
                 i++;
             }
