@@ -142,6 +142,8 @@ namespace DRADEREX.Common.Session {
 
             // The stored session is removed before the login runs, and su is kept so it can be put
             // back if the login fails.
+            string prevLoginKey = LoginUserSessionKey;
+            string prevActiveKey = ActiveUserSessionKey;
             RemoveUserSession(bls.I_SSM, UserSessionKey);
             #endregion
 
@@ -153,11 +155,11 @@ namespace DRADEREX.Common.Session {
 
             int ret = bls.Execute("로그인", tReq, out tRet);
             if (tRet.ValueString("로그인여부") != "Y") {
-                // Rollback on failure: the old session is restored, and both the login and active
-                // keys point at it again.
+                // Rollback on failure: the old session is restored, and the login and active
+                // keys get back their previous values.
                 SetUserSession(bls.I_SSM, UserSessionKey, su);
-                ActiveUserSessionKey = UserSessionKey;
-                LoginUserSessionKey = UserSessionKey;
+                ActiveUserSessionKey = prevActiveKey;
+                LoginUserSessionKey = prevLoginKey;
 
                 return -5;
             }

@@ -112,8 +112,8 @@ namespace DRADEREX.Tests
             int logins = 0;
             app.LoginSource = delegate { return logins++ == 0 ? CertLogin(Password) : null; };
             SessionUser first = null, renewed = null, paged = null;
-            int resession = -9, toUser = -9, wrong = -9, right = -9;
-            string afterWrong = null, afterRight = null, setting = null;
+            int resession = -9, toUser = -9, wrong = -9, right = -9, cancelled = -9;
+            string afterWrong = null, afterRight = null, setting = null, loginAfterCancel = null, activeAfterCancel = null;
 
             Exception error = ClientProgramTests.Run(app, main => main.Invoke((MethodInvoker)delegate
             {
@@ -133,6 +133,12 @@ namespace DRADEREX.Tests
                 afterWrong = SessionHelper.ActiveUserSessionKey;
                 using (Confirm(Password)) right = SessionHelper.ChangeSession(app, bls, "drxadmin");
                 afterRight = SessionHelper.ActiveUserSessionKey;
+
+                // A renewal of drxuser's session whose certificate choice is cancelled keeps drxadmin's keys.
+                using (ScreenTests.WhenShown<DRADEREXCertForm>(form => ((Button)form.Controls.Find("btnCancel", true)[0]).PerformClick()))
+                    cancelled = SessionHelper.ReSession(app, bls, "drxuser");
+                loginAfterCancel = SessionHelper.LoginUserSessionKey;
+                activeAfterCancel = SessionHelper.ActiveUserSessionKey;
             }));
 
             Assert.Null(error);
@@ -148,6 +154,9 @@ namespace DRADEREX.Tests
             Assert.Equal("drxuser", afterWrong);
             Assert.Equal(0, right);
             Assert.Equal("drxadmin", afterRight);
+            Assert.Equal(-5, cancelled);
+            Assert.Equal("drxadmin", loginAfterCancel);
+            Assert.Equal("drxadmin", activeAfterCancel);
         }
 
         [Fact]
