@@ -55,12 +55,11 @@ namespace DRADEREX.Common.Utility
 				// file name matches the writer used below.
 				SaveFileName = System.IO.Path.ChangeExtension(SFD.FileName, SFD.FilterIndex == 1 ? "xls" : "xlsx");
 				Boolean AutoWidth = view.OptionsPrint.AutoWidth;
+				int[] tmpArr = null;
 
 				try {
 					// Hiding a column resets its VisibleIndex. So all positions are captured
 					// first, in array order, and only then are the columns hidden.
-					int[] tmpArr = null;
-
 					if(ExceptCols != null) {
 						tmpArr = new Int32[ExceptCols.Length];
 						int Idx = 0;
@@ -81,6 +80,12 @@ namespace DRADEREX.Common.Utility
 					} else {
 						view.ExportToXlsx(SaveFileName, new XlsxExportOptions(ExportMode, true) { SheetName = SheetName });
 					}
+				} catch(Exception e) {
+					System.Diagnostics.Trace.WriteLine(e.ToString());
+					return -91;
+				} finally {
+					// 원래 설정으로 복원
+					view.OptionsPrint.AutoWidth = AutoWidth;
 
 					// Each recorded position is set back before the column is made visible again,
 					// so it returns to its old slot instead of the end. tmpArr is parallel to
@@ -92,12 +97,6 @@ namespace DRADEREX.Common.Utility
 							column.Visible = true;
 						}
 					}
-				} catch(Exception e) {
-					System.Diagnostics.Trace.WriteLine(e.ToString());
-					return -91;
-				} finally {
-					// 원래 설정으로 복원
-					view.OptionsPrint.AutoWidth = AutoWidth;
 				}
 			} // End using(var SFD = new SaveFileDialog())
 
