@@ -75,14 +75,17 @@ namespace DRADEREX.Common.Utility
                 if (!dbManager.TestConnection()) return null;
             }
 
-            // Each schema row names one table. Its TABLE_NAME is expected to end in '$', and that
-            // character is stripped and then appended again for the query.
+            // Each schema row names one table. A worksheet's TABLE_NAME ends in '$' once any quotes
+            // are removed, and that character is stripped and then appended again for the query.
+            // Rows that do not end in '$' are defined names and are skipped.
             DataTable sheetTable = dbManager.GetSchemaTable();
             DataSet sheetData;
             DataSet retValue = new DataSet();
             foreach (DataRow dataRow in sheetTable.Rows)
             {
                 string sheetName = dataRow["TABLE_NAME"].ToString();
+                if (sheetName.Length > 1 && sheetName.StartsWith("'") && sheetName.EndsWith("'")) sheetName = sheetName.Substring(1, sheetName.Length - 2);
+                if (!sheetName.EndsWith("$")) continue;
 
                 // 시트명 끝의 '$'표시를 제거한다.( ex: sheetName$ -> sheetName )
                 sheetName = sheetName.Remove(sheetName.Length - 1);
