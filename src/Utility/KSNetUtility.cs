@@ -226,6 +226,7 @@ namespace DRADEREX.Common.Utility
             }
             catch (Exception ex)
             {
+                jObj = null;
                 if (debug)
                 {
                     System.Diagnostics.Trace.WriteLine("=jsonResParse=========================================");
