@@ -67,6 +67,7 @@ namespace DRADEREX.Common.Utility
                     // When debugging is switched off, _sTableNm is not cleared, so the filter
                     // stays for the next switch-on.
                     _sTableNm = _sendodbcQueryLog;
+                    if (_suicideTimer != null) _suicideTimer.Stop();
                 }
             }
 
