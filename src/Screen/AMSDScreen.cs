@@ -150,7 +150,7 @@ namespace DRADEREX.Common.Screen
 
 		/// <summary>
 		/// Tables are renamed TABLE_0, TABLE_1, … in array order, so report layouts bind by
-		/// position. A table that already belongs to another DataSet makes Add throw.
+		/// position. A table that already belongs to another DataSet is added as a copy.
 		/// </summary>
 		protected static DataSet GetReportDataSet(DataTable[] arTable)
 		{
@@ -161,7 +161,7 @@ namespace DRADEREX.Common.Screen
 			int index = 0;
 			foreach (DataTable table in arTable) {
 				table.TableName = string.Concat("TABLE_", index);
-				ds.Tables.Add(table);
+				ds.Tables.Add(table.DataSet != null ? table.Copy() : table);
 				index++;
 			}
 			

@@ -403,9 +403,9 @@ namespace DRADEREX.Common.Screen
 
         /// <summary>
         /// Every table is renamed in place to TABLE_0, TABLE_1 and so on, in array order, because
-        /// the report layouts bind to these names. A table that already belongs to another DataSet
-        /// cannot be added, so callers pass tables that are not in one. An empty array gives null,
-        /// and a null array throws.
+        /// the report layouts bind to these names. A table that already belongs to another DataSet,
+        /// for example from an earlier call, is added as a copy. An empty array gives null, and a
+        /// null array throws.
         /// </summary>
         protected static DataSet GetReportDataSet(DataTable[] arTable)
         {
@@ -419,7 +419,7 @@ namespace DRADEREX.Common.Screen
             {
                 // The rename affects the caller's own DataTable object too.
                 table.TableName = "TABLE_" + nCnt;
-                ds.Tables.Add(table);
+                ds.Tables.Add(table.DataSet != null ? table.Copy() : table);
                 nCnt++;
             }
 
