@@ -607,7 +607,7 @@ namespace DRADEREX.Common.Application
         {
             try
             {
-                SC.Proxy.Invoke("RequestSessionOff");
+                SC.Proxy.Invoke("RequestSessionOff", session_key);
             }
             catch (Exception e)
             {
@@ -617,8 +617,7 @@ namespace DRADEREX.Common.Application
 
         /// <summary>
         /// Uses a separate client so the shared connection is left alone. It always connects over
-        /// https and passes ip for both address arguments. The port argument is not used; the
-        /// configured port is.
+        /// https to the port given and passes ip for both address arguments.
         /// </summary>
         public static bool RequestConnectTest(string ip, string port)
         {
@@ -628,11 +627,11 @@ namespace DRADEREX.Common.Application
             {
                 if (Configuration.NetDivisionYn)
                 {
-                    signalTest = new SignalClient("https://inside.signal-host.example:" + Configuration.SignalServerPort, true);
+                    signalTest = new SignalClient("https://inside.signal-host.example:" + port, true);
                 }
                 else
                 {
-                    signalTest = new SignalClient("https://localhost:" + Configuration.SignalServerPort, true);
+                    signalTest = new SignalClient("https://localhost:" + port, true);
                 }
                 
                 signalTest.Connect(ip, ip, Configuration.NetDivisionYn);

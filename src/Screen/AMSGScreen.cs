@@ -149,8 +149,8 @@ namespace DRADEREX.Common.Screen
 
     /// <summary>
     /// Every table is renamed TABLE_0, TABLE_1 and so on in array order, so report layouts must
-    /// bind to those names. The caller's tables are renamed and attached to the new DataSet. A
-    /// table that already belongs to another DataSet makes Tables.Add throw.
+    /// bind to those names. The caller's tables are renamed and attached to the new DataSet; a
+    /// table that already belongs to another DataSet is added as a copy.
     /// </summary>
     protected static DataSet GetReportDataSet(DataTable[] arTable)
     {
@@ -164,7 +164,7 @@ namespace DRADEREX.Common.Screen
       foreach (DataTable t in arTable)
       {
         t.TableName = "TABLE_" + i;
-        ds.Tables.Add(t);
+        ds.Tables.Add(t.DataSet != null ? t.Copy() : t);
         i++;
       }
 

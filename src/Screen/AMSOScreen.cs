@@ -331,11 +331,10 @@ namespace DRADEREX.Common.Screen
             {
                 // Renames every passed table in place to TABLE_0, TABLE_1 and so on by array
                 // position, so report layouts bind by position rather than by the caller's table
-                // names. The caller's table objects are changed, not copied.
+                // names. The caller's table objects are renamed too.
                 Table.TableName = "TABLE_" + n;
-                // Adding a table that already belongs to another DataSet throws, so callers must
-                // pass tables that are not yet owned by a DataSet.
-                ds.Tables.Add(Table);
+                // A table that already belongs to another DataSet is added as a copy.
+                ds.Tables.Add(Table.DataSet != null ? Table.Copy() : Table);
                 n++;
             }
 

@@ -229,7 +229,7 @@ namespace DRADEREX.LocalAgent
             return 0;
         }
 
-        public void RequestSessionOff()
+        public void RequestSessionOff(string session_key)
         {
         }
         #endregion

@@ -1,6 +1,8 @@
 using System;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using AMSSHB.Screen;
 using DevExpress.XtraBars;
 using DRADEREX.Common.MultiResources;
 using DRADEREX.Common.Screen;
@@ -103,6 +105,20 @@ namespace DRADEREX.Tests
             yield return c.Text;
             foreach (Control d in c.Controls)
                 foreach (string t in Texts(d)) yield return t;
+        }
+
+        [Fact]
+        public void ReportDataSets_OfGAndO_TakeTheSameTable_ForAPreviewAndThenAnExport()
+        {
+            foreach (Func<DataTable, DataSet> report in new Func<DataTable, DataSet>[] { TSSG0001.리포트, TSSO0001.리포트 })
+            {
+                DataTable table = new DataTable("계좌");
+                table.Columns.Add("계좌번호");
+                table.Rows.Add("110-123-456789");
+                DataSet preview = report(table), export = report(table);
+                Assert.Equal("110-123-456789", preview.Tables["TABLE_0"].Rows[0][0]);
+                Assert.Equal("110-123-456789", export.Tables["TABLE_0"].Rows[0][0]);
+            }
         }
 
         [Fact]

@@ -70,6 +70,7 @@ namespace AMSSHB.Screen
     {
         private readonly Panel p인증 = new Panel { Name = "p인증", Dock = DockStyle.Fill };
         public TSSG0001() { Controls.Add(p인증); }
+        public static DataSet 리포트(DataTable 표) { return GetReportDataSet(표); }
         public ISHBTRVerifyInfo 인증() { return 거래인증정보화면생성(p인증, null); }
     }
 
@@ -78,6 +79,7 @@ namespace AMSSHB.Screen
         private readonly LayoutControl layout = new LayoutControl { Dock = DockStyle.Fill };
         private readonly Panel p인증 = new Panel { Name = "p인증", Dock = DockStyle.Fill };
         public TSSO0001() { layout.Controls.Add(p인증); Controls.Add(layout); }
+        public static DataSet 리포트(DataTable 표) { return GetReportDataSet(표); }
         public ISHBTRVerifyInfo 인증() { return 거래인증정보화면생성(layout, p인증, null); }
     }
 }
